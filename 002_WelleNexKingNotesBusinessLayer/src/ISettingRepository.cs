@@ -1,0 +1,11 @@
+namespace WelleNex.KingNotes.BusinessLayer
+{
+    /// <summary>
+    /// ResultType selects the type of the returned value.
+    /// </summary>
+    public interface ISettingRepository
+    {
+        object GetSingleResult(string QueryString, int ResultType);
+        int ExecuteQuery(string QueryString);
+    }
+}

@@ -1,0 +1,11 @@
+namespace WelleNex.KingNotes.BusinessLayer
+{
+    /// <summary>
+    /// Chooses how mail is sent.
+    /// </summary>
+    public enum MailMode
+    {
+        MAPI,
+        GENERIC
+    }
+}

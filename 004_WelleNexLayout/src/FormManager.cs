@@ -1,0 +1,206 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+
+namespace WelleNex.Layout
+{
+    /// <summary>
+    /// Keeps one form's location, size and maximized state in the settings file, in a section named
+    /// after the form. The constructor loads the saved values and SetForm applies them.
+    /// </summary>
+    public class FormManager
+    {
+        private Form ApplicationForm = null;
+        private String IniSectionFormName;
+
+        /// <summary>
+        /// These hold the values read from the file, or the checked fallbacks, so the write step
+        /// can tell which keys changed.
+        /// </summary>
+        private Point FormLocation;
+        private Size FormSize;
+        private Boolean FormMaximizedSize;
+        //************************************************************************************
+        //************************************************************************************
+        public FormManager(Form frmWin)
+        {
+            ApplicationForm = frmWin;
+            // The section is the form's Name, so two forms with the same Name share saved bounds.
+            IniSectionFormName = ApplicationForm.Name;
+
+            // The current designer bounds are the defaults for any key that is missing or
+            // unreadable.
+            FormSize = ApplicationForm.Size;
+            FormLocation = ApplicationForm.Location;
+            FormMaximizedSize = ApplicationForm.WindowState == FormWindowState.Maximized;
+
+            // Values are only loaded here; SetForm must be called afterwards for them to take
+            // effect.
+            ReadFormValuesFromIniFile();
+        }
+        //************************************************************************************
+        //************************************************************************************
+        public void SetForm()
+        {
+            // When maximized, the read step returned before loading location and size, so only
+            // WindowState is set.
+            if (FormMaximizedSize == false)
+            {
+                ApplicationForm.Location = FormLocation;
+                ApplicationForm.Size = FormSize;
+            }
+            else
+                ApplicationForm.WindowState = FormWindowState.Maximized;
+
+        }
+        //************************************************************************************
+        //************************************************************************************
+        public void WriteFormValuesToIniFile()
+        {
+            // Each key is written only when it differs from what was loaded, so an unmoved form
+            // leaves the file untouched.
+            if(FormSize.Height != ApplicationForm.Height)
+                Generic.WriteIniValue(IniSectionFormName,"Height", ApplicationForm.Height.ToString());
+
+            if (FormSize.Width != ApplicationForm.Width)
+                Generic.WriteIniValue(IniSectionFormName,"Width", ApplicationForm.Width.ToString());
+
+            if (FormLocation.X != ApplicationForm.Location.X)
+                Generic.WriteIniValue(IniSectionFormName,"Left", ApplicationForm.Location.X.ToString());
+
+            if (FormLocation.Y != ApplicationForm.Location.Y)
+                Generic.WriteIniValue(IniSectionFormName,"Top", ApplicationForm.Location.Y.ToString());
+
+            // Compared with the state loaded at startup; a form that was and still is maximized
+            // writes nothing.
+            Boolean IsMaxSize = ApplicationForm.WindowState == FormWindowState.Maximized;
+            if (FormMaximizedSize != IsMaxSize)
+                Generic.WriteIniValue(IniSectionFormName,"MaximizedSize", IsMaxSize.ToString());
+        }
+        //************************************************************************************
+        //************************************************************************************
+        private void ReadFormValuesFromIniFile()
+        {
+            try
+            {
+                // A saved maximized state is honored only for forms with a maximize box and a
+                // non-tool-window border. Otherwise it is forced off.
+                Boolean foo = (ApplicationForm.MaximizeBox == true) && ((ApplicationForm.FormBorderStyle == FormBorderStyle.Fixed3D) || (ApplicationForm.FormBorderStyle == FormBorderStyle.FixedDialog) || (ApplicationForm.FormBorderStyle == FormBorderStyle.FixedSingle) || (ApplicationForm.FormBorderStyle == FormBorderStyle.Sizable));
+                
+                if (foo == true)
+                {
+                    string str_Width = Generic.GetIniValue(IniSectionFormName,"MaximizedSize");
+
+                    // Boolean.TryParse writes false into the field on failure, so an unreadable
+                    // value clears the maximized state.
+                    if (string.IsNullOrEmpty(str_Width) == false)
+                        Boolean.TryParse(str_Width, out this.FormMaximizedSize);
+                }
+                else
+                {
+                    FormMaximizedSize = false;
+                }
+
+                // Location and size are neither read nor checked for a maximized form.
+                if (FormMaximizedSize == true)
+                    return;
+
+                int left = ValidityIntCheck(ApplicationForm.Location.X,"Left");
+                int top = ValidityIntCheck(ApplicationForm.Location.Y, "Top");
+                Point point = new Point(left, top);
+
+                int width = ApplicationForm.Width;
+                int height = ApplicationForm.Height;
+                // Width and height come from the file only for sizable borders; fixed-size forms
+                // keep their current size.
+                if ((ApplicationForm.FormBorderStyle == FormBorderStyle.Sizable) || (ApplicationForm.FormBorderStyle == FormBorderStyle.SizableToolWindow))
+                {
+                    width = this.ValidityIntCheck(width, "Width");
+                    height = this.ValidityIntCheck(height, "Height");
+                }
+
+                // flag4 turns false when the saved size breaks a non-zero MaximumSize or
+                // MinimumSize; a zero size means no limit. Example: with MinimumSize 400x300, a
+                // saved 350x500 falls back to the current size, which is then written back.
+                Boolean flag4 = true;
+                if (ApplicationForm.MaximumSize != new Size(0, 0))
+                {
+                    if ((width > ApplicationForm.MaximumSize.Width) || (height > ApplicationForm.MaximumSize.Height))
+                    {
+                        flag4 = false;
+                    }
+                }
+                if (ApplicationForm.MinimumSize != new Size(0, 0))
+                {
+                    if ((width < ApplicationForm.MinimumSize.Width) || (height < ApplicationForm.MinimumSize.Height))
+                    {
+                        flag4 = false;
+                    }
+                }
+                if (flag4 == false)
+                {
+                    width = ApplicationForm.Size.Width;
+                    height = ApplicationForm.Size.Height;
+                    Generic.WriteIniValue(IniSectionFormName,"Width", ApplicationForm.Width.ToString());
+                    Generic.WriteIniValue(IniSectionFormName,"Height", ApplicationForm.Height.ToString());
+                }
+               
+                Size size = new Size(width, height);
+                Rectangle bounds = Screen.GetBounds(ApplicationForm.Bounds);
+
+                FormLocation = point;
+                FormSize = size;
+               
+                int FormRightX = point.X + size.Width;
+                int FormButtomY = point.Y + size.Height;
+
+                // A rectangle past the screen's width or height, or starting at a negative
+                // coordinate, reverts all four values to the current ones and rewrites them.
+                // Example: Left 1500 plus Width 600 gives a right edge of 2100 on a 1920-wide
+                // screen, so it is dropped.
+                if ((((FormRightX > bounds.Width) || (FormButtomY > bounds.Height))
+                    || (point.X < 0)) || (point.Y < 0))
+                {
+                    FormLocation.X = ApplicationForm.Location.X;
+                    FormLocation.Y = ApplicationForm.Location.Y;
+                    FormSize.Height = ApplicationForm.Height;
+                    FormSize.Width = ApplicationForm.Width;
+                    Generic.WriteIniValue(IniSectionFormName, "Left", ApplicationForm.Location.X.ToString());
+                    Generic.WriteIniValue(IniSectionFormName, "Top", ApplicationForm.Location.Y.ToString());
+                    Generic.WriteIniValue(IniSectionFormName, "Width",ApplicationForm.Width.ToString());
+                    Generic.WriteIniValue(IniSectionFormName, "Height", ApplicationForm.Height.ToString());
+                }
+            }
+            catch (Exception exception)
+            {
+                throw exception;
+            }
+        }
+        //************************************************************************************
+        //************************************************************************************
+        private int ValidityIntCheck(int CheckInt, string IniKey)
+        {
+            // Lettura del valore della key del file di ini
+            string str_Width = "";
+            // The default is returned for a missing key or a non-integer value; TryParse leaves 0
+            // on failure, hence the copy.
+            int firstValue = CheckInt;
+
+            str_Width = Generic.GetIniValue(IniSectionFormName,IniKey);
+            if (string.IsNullOrEmpty(str_Width) == false)
+            {
+                int num4 = 0;
+
+                if (Int32.TryParse(str_Width, out num4) == true)
+                    CheckInt = num4;
+                else
+                    CheckInt = firstValue;
+            }
+            return CheckInt;
+        }
+        //************************************************************************************
+        //************************************************************************************
+        //************************************************************************************
+        //************************************************************************************
+    }
+}
