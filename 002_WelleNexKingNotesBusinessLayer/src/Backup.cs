@@ -289,7 +289,7 @@ namespace WelleNex.KingNotes.BusinessLayer
 					{
 						case "Folder":
 							{
-								string CurrentFolder = Path.Combine(DataLocation, Element.Name);
+								string CurrentFolder = CombineIgnoreCase(DataLocation, Element.Name);
 								if (Directory.Exists(CurrentFolder))
 									AddEntriesRecursive(ref TempZip, CurrentFolder, 0);
 								break;
@@ -297,7 +297,7 @@ namespace WelleNex.KingNotes.BusinessLayer
 						// Dateiname
 						case "File":
 							{
-								string CurrentFile = Path.Combine(DataLocation, Element.Name);
+								string CurrentFile = CombineIgnoreCase(DataLocation, Element.Name);
 								if (File.Exists(CurrentFile))
 								{
 									bool FilesAddOK = true;
@@ -530,7 +530,7 @@ namespace WelleNex.KingNotes.BusinessLayer
 				TempZip.Close();
 
 				// Internen Dateinamen erzeugen
-				string tZipSourcePath = ZipRecoveryPath.Substring(ZipRecoveryPath.LastIndexOf("\\") + 1);
+				string tZipSourcePath = Path.GetFileName(ZipRecoveryPath);
 				tZipSourcePath = tZipSourcePath.Substring(0, tZipSourcePath.Length - 4) + "_" + Extension + ".zip";
 
 				tZipSourcePath = Path.Combine(LocalPath, tZipSourcePath);
@@ -676,6 +676,21 @@ namespace WelleNex.KingNotes.BusinessLayer
 				throw new IOException("Eintrag liegt außerhalb des Zielverzeichnisses: " + EntryName);
 
 			return combined;
+		}
+
+		/// <summary>
+		/// Verbindet Verzeichnis und Namen ohne Rücksicht auf Groß-/Kleinschreibung wie unter Windows: "briefe" findet den Ordner "Briefe"
+		/// </summary>
+		/// <param name="BasePath">Basisverzeichnis</param>
+		/// <param name="Name">Datei- oder Ordnername</param>
+		/// <returns>Vorhandener Pfad, sonst einfach verbunden</returns>
+		private static string CombineIgnoreCase(string BasePath, string Name)
+		{
+			if (Directory.Exists(BasePath))
+				foreach (string Entry in Directory.GetFileSystemEntries(BasePath))
+					if (string.Equals(Path.GetFileName(Entry), Name, StringComparison.OrdinalIgnoreCase))
+						return Entry;
+			return Path.Combine(BasePath, Name);
 		}
 
 		/// <summary>

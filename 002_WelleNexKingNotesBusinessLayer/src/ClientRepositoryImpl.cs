@@ -11,21 +11,6 @@ using System.Text.RegularExpressions;
 
 namespace WelleNex.KingNotes.BusinessLayer
 {
-	#region INTERFACEs
-	/// <summary>
-	/// Interface
-	/// </summary>
-	public interface IClientRepository : IRepository<Client>, IGenericRepository
-	{
-		/// <summary>
-		/// Schreiben der Lookuptable
-		/// </summary>
-		/// <param name="clientDocList">Doppellist der externen Datenbankids</param>
-		/// <returns>Anzahl der geschriebenen Datensätze</returns>
-		int WriteLookTable(List<ClientDoc> clientDocList);
-	}
-	#endregion
-
 	#region REPOSITORIES
 	/// <summary>
 	/// Datenbankverbindung zu einzelnen Mandanten und der eigenen Naming-Datenbank

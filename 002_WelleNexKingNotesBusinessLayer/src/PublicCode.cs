@@ -39,7 +39,7 @@ namespace WelleNex.KingNotes.BusinessLayer
             dt = dt.AddYears(1);
             int iCurrentYear = dt.Year;
             int iFirstYear = 2008;
-            string strWelleNexLastestPath = Application.StartupPath.Substring(0, Application.StartupPath.LastIndexOf(@"\")) + @"\" + WelleNexFileVersion;
+            string strWelleNexLastestPath = Path.Combine(Path.GetDirectoryName(Application.StartupPath), WelleNexFileVersion);
             // Strict > means 2008 itself is never tried: for 2025 the years 2026 down to 2009 are
             // checked.
             for (int iYear = iCurrentYear; iYear > iFirstYear; iYear--)
