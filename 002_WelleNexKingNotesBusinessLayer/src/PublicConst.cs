@@ -8,6 +8,11 @@ namespace WelleNex.KingNotes.BusinessLayer
         public const string ERROR_CODE2_LINK = "http://www.vendor.example/error/code2.htm";
         public const string KINGNOTES_UPDATE_LINK = "http://www.vendor.example/upgrade/version41/KBTest.asp?ver=";
         /// <summary>
+        /// The manual and the remote support program, outside files that the installation puts into the program folder.
+        /// </summary>
+        public const string KINGNOTES_MANUAL_FILE = "KingNotes-Handbuch.pdf";
+        public const string KINGNOTES_REMOTE_SUPPORT_FILE = "Fernwartung.exe";
+        /// <summary>
         /// The .mdb file is used for older invoicing versions and the .accdb file for 2014 to 2016,
         /// as chosen by DataController.IsKBNew.
         /// </summary>

@@ -277,13 +277,26 @@ namespace WelleNex.Layout
                             }
                             ApplicationGrid.Columns[x].Visible = isReadOnlyField;
                         }
+                        // Entries are applied by ascending position, so that each DisplayIndex
+                        // assignment shifts only columns not yet placed.
+                        int[] order = new int[columnsCount];
                         for (int i = 0; i < columnsCount; i++)
+                            order[i] = i;
+                        Array.Sort((int[])foo_DisplayIndex.Clone(), order);
+                        foreach (int i in order)
                         {
-                            // Entries are applied in stored order. Each DisplayIndex assignment
-                            // shifts the positions of other columns.
                             ApplicationGrid.Columns[foo_ColumnIndex[i]].Visible = true;
                             ApplicationGrid.Columns[foo_ColumnIndex[i]].FillWeight = foo_FillWeight[i];
                             ApplicationGrid.Columns[foo_ColumnIndex[i]].DisplayIndex = foo_DisplayIndex[i];
+                            // Mono puts the column behind one of lower index already at that
+                            // position; moving that one two places on puts the column in place.
+                            if (ApplicationGrid.Columns[foo_ColumnIndex[i]].DisplayIndex != foo_DisplayIndex[i])
+                                for (int x = 0; x < ApplicationGrid.Columns.Count; x++)
+                                    if (x != foo_ColumnIndex[i] && ApplicationGrid.Columns[x].DisplayIndex == foo_DisplayIndex[i])
+                                    {
+                                        ApplicationGrid.Columns[x].DisplayIndex = foo_DisplayIndex[i] + 2;
+                                        break;
+                                    }
                         }
                         // Refreshed so the layout just loaded counts as unchanged at save time.
                         DefaultColumnsInfoString = GetColumnsInfoString();
