@@ -14,11 +14,10 @@ namespace WelleNex.KingNotes.PresentationLayer
         public const string APP_VERSION_NR = "2.0";
 
         /// <summary>
-        /// Settings file is one directory above the startup folder. Substring throws if StartupPath
-        /// holds no backslash.
+        /// Settings file is one directory above the startup folder.
         /// </summary>
         private static string IniFileName = Application.StartupPath.Substring(
-                                                0, Application.StartupPath.LastIndexOf("\\")) + "\\settings.ini";
+                                                0, Application.StartupPath.LastIndexOf(Path.DirectorySeparatorChar)) + "\\settings.ini";
 
         private static string LogFileName = "Meldungen.txt";
         

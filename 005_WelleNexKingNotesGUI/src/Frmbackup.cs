@@ -372,6 +372,14 @@ namespace WelleNex.KingNotes.GUI
             KingNotesBackup.OptimizeDatabase(KingNotesNetworkPath);
         }
 
+        /// <summary>
+        /// Locks the ribbon while a task runs
+        /// </summary>
+        public void DeactivateMenuTab()
+        {
+            RbDiensteTab.Enabled = RbApplicationMenu.Enabled = false;
+        }
+
         #endregion
     }
 }

@@ -62,7 +62,10 @@ namespace WelleNex.KingNotes.GUI
         private System.Windows.Forms.DataGridViewTextBoxColumn ColDatei;
         private System.Windows.Forms.DataGridViewTextBoxColumn ColStatus;
         private System.Windows.Forms.DataGridViewTextBoxColumn ColDateAdd;
-        private static String ModulName;
+        /// <summary>
+        /// Equals the namespace-qualified class name; keep in sync if renamed.
+        /// </summary>
+        private static string ModulName = "WelleNex.KingNotes.GUI.frmLetterManager";
 
         public Document KingNotesLetter
         {

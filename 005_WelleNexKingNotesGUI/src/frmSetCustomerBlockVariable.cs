@@ -106,29 +106,14 @@ namespace WelleNex.KingNotes.GUI
             this.txtTextBlock.Paste();
             this.txtTextBlock.Focus();
         }
+        /// <summary>
+        /// The customer fields a customer block or a letter can name; the main window's "Kunden" menu lists them too.
+        /// </summary>
+        internal static readonly string[] CustomerVariables = { "[Nummer]", "[Anrede]", "[Titel]", "[Nachname]", "[Vorname]", "[Firma]", "[Kontaktperson]", "[Straße]", "[PLZ]", "[Ort]", "[Land]", "[Telefon]", "[Fax]", "[Telefon Privat]", "[Telefon Handy]", "[Email]", "[Homepage]", "[Gruppe]", "[UID]", "[Steuernummer]", "[LieferAdresse]" };
+
         private void FillCustomerVariablesList()
         {
-            lstCustomerVariables.Items.Add("[Nummer]");
-            lstCustomerVariables.Items.Add("[Anrede]");
-            lstCustomerVariables.Items.Add("[Titel]");
-            lstCustomerVariables.Items.Add("[Nachname]");
-            lstCustomerVariables.Items.Add("[Vorname]");
-            lstCustomerVariables.Items.Add("[Firma]");
-            lstCustomerVariables.Items.Add("[Kontaktperson]");
-            lstCustomerVariables.Items.Add("[Straße]");
-            lstCustomerVariables.Items.Add("[PLZ]");
-            lstCustomerVariables.Items.Add("[Ort]");
-            lstCustomerVariables.Items.Add("[Land]");
-            lstCustomerVariables.Items.Add("[Telefon]");
-            lstCustomerVariables.Items.Add("[Fax]");
-            lstCustomerVariables.Items.Add("[Telefon Privat]");
-            lstCustomerVariables.Items.Add("[Telefon Handy]");
-            lstCustomerVariables.Items.Add("[Email]");
-            lstCustomerVariables.Items.Add("[Homepage]");
-            lstCustomerVariables.Items.Add("[Gruppe]");
-            lstCustomerVariables.Items.Add("[UID]");
-            lstCustomerVariables.Items.Add("[Steuernummer]");
-            lstCustomerVariables.Items.Add("[LieferAdresse]");
+            lstCustomerVariables.Items.AddRange(CustomerVariables);
         }
         private bool SaveTextBlock()
         {

@@ -118,7 +118,7 @@ namespace WelleNex.KingNotes.GUI
 
         private void FillTemplateList(string DefaultTemplate)
         {
-            DataTable TemplateData = DatController.TemplateMan.GetTemplateList(TemplateType.TemplateLetter, "[Name]", "");
+            DataTable TemplateData = DatController.TemplateMan.GetTemplateList(TemplateType.Template, "[Name]", "");
             int DefTemplateIndex = -1;
             if (TemplateData != null)
             {

@@ -184,19 +184,7 @@ namespace WelleNex.KingNotes.GUI
             const string Password = "Password";
             result = PublicCode.GetIniValue("Mail", Password);
             if (!String.IsNullOrEmpty(result))
-            {
-                // Reverses the save format: "12-200-7" splits into 12, 200, 7. Every part must be
-                // a decimal from 0 to 255, or Convert.ToByte throws.
-                string[] arrayTemp = result.Split(new char[] { '-' });
-                byte[] arrayOfBytes = new byte[arrayTemp.Length];
-                for (int i = 0; i < arrayTemp.Length; i++)
-                {
-                    arrayOfBytes[i] = Convert.ToByte(arrayTemp[i]);
-                }
-                Crypto objCrypto = new Crypto(CRYPT_KEY, CRYPT_VAL);
-                string passwort = objCrypto.DecryptData(arrayOfBytes);
-                this.txtPassword.Text = passwort;
-            }
+                this.txtPassword.Text = DecryptPassword(result);
 
             const string HostName = "HostName";
             result = PublicCode.GetIniValue("Mail", HostName);
@@ -216,6 +204,40 @@ namespace WelleNex.KingNotes.GUI
             // Only "1" checks SSL; a missing value leaves the designer state.
             if (!String.IsNullOrEmpty(result))
                 this.chkSSL.Checked = (result == "1");
+        }
+
+        private static string DecryptPassword(string result)
+        {
+                // Reverses the save format: "12-200-7" splits into 12, 200, 7. Every part must be
+                // a decimal from 0 to 255, or Convert.ToByte throws.
+                string[] arrayTemp = result.Split(new char[] { '-' });
+                byte[] arrayOfBytes = new byte[arrayTemp.Length];
+                for (int i = 0; i < arrayTemp.Length; i++)
+                {
+                    arrayOfBytes[i] = Convert.ToByte(arrayTemp[i]);
+                }
+                Crypto objCrypto = new Crypto(CRYPT_KEY, CRYPT_VAL);
+                string passwort = objCrypto.DecryptData(arrayOfBytes);
+                return passwort;
+        }
+
+        /// <summary>
+        /// Sender and server of the saved [Mail] settings, for the main window's mails.
+        /// </summary>
+        internal static MailInfo GetMailInfo()
+        {
+            MailInfo Mail = new MailInfo();
+            Mail.DisplayName = PublicCode.GetIniValue("Mail", "DisplayName");
+            Mail.FromAddress = PublicCode.GetIniValue("Mail", "EmailAccount");
+            Settings Settings = new Settings();
+            string Password = PublicCode.GetIniValue("Mail", "Password");
+            if (!String.IsNullOrEmpty(Password)) Settings.Password = DecryptPassword(Password);
+            Settings.SSL = (PublicCode.GetIniValue("Mail", "SSL") == "1");
+            Settings.Server = PublicCode.GetIniValue("Mail", "HostName");
+            Int32.TryParse(PublicCode.GetIniValue("Mail", "Port"), out Settings.Port);
+            Settings.Username = PublicCode.GetIniValue("Mail", "UserName");
+            Mail.MailSettings = Settings;
+            return Mail;
         }
 
         private bool SaveMailSettings()
@@ -590,8 +612,8 @@ namespace WelleNex.KingNotes.GUI
         private string WrongFormatMessage = "Die angegebene Zeichenfolge besitzt nicht das für eine E-Mail-Adresse erforderliche Format.";
 
         #region Crypt
-        private string CRYPT_KEY = "<crypt-key>";
-        private string CRYPT_VAL = "<crypt-iv>";
+        private static string CRYPT_KEY = "<crypt-key>";
+        private static string CRYPT_VAL = "<crypt-iv>";
         #endregion
 
         #endregion

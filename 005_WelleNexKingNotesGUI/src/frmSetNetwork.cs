@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
-using WelleNex.KingNotes.BusinessLayer.Entities;
-using WelleNex.KingNotes.BusinessLayer.BusinessCore;
 using WelleNex.KingNotes.BusinessLayer;
 using System.IO;
 

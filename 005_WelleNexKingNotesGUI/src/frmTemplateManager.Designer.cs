@@ -1,5 +1,4 @@
 using ComponentFactory.Krypton.Toolkit;
-using KBLayout;
 
 namespace WelleNex.KingNotes.GUI
 {

@@ -13,7 +13,10 @@ namespace WelleNex.KingNotes.GUI
     {
         private DataController DatController;
         private TemplateType TypeOfTemplate;
-        private static string ModulName = "frmTemplateManager";
+        /// <summary>
+        /// Matches namespace plus class name; update by hand if either is renamed.
+        /// </summary>
+        private static string ModulName = "WelleNex.KingNotes.GUI.frmTemplateManager";
         private string KingNotesDatabasePath;
         private string KingNotesTemplatePath = "";
         private bool GridIsLoaded = false;

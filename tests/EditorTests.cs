@@ -1,0 +1,113 @@
+// Editor (issue 5): DocumentController and its DocWriter as the main window uses them, on a shown form (under xvfb).
+using System;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Keyoti.RapidSpell.TX;
+using PdfSharp.Pdf.IO;
+using WelleNex.KingNotes.PresentationLayer;
+using Xunit;
+
+public class EditorTests : IDisposable
+{
+    readonly string Dir = Path.Combine(Path.GetTempPath(), "kn-ed-" + Guid.NewGuid().ToString("N"));
+    readonly Form Host = new Form();
+    readonly DocumentController Dc = new DocumentController();
+
+    public EditorTests()
+    {
+        Directory.CreateDirectory(Dir);
+        Panel panel = new Panel { Dock = DockStyle.Fill };
+        Host.Controls.Add(panel);
+        Host.Show();
+        Dc.MainControl = panel;
+    }
+
+    public void Dispose() { Host.Dispose(); Directory.Delete(Dir, true); }
+
+    DocumentWriter Dw { get { return Dc.DocWriter; } }
+
+    string In(string name) { return Path.Combine(Dir, name); }
+
+    string SavedRtf(string name)
+    {
+        Dw.Save(In(name), "", ExportType.RTF);
+        return File.ReadAllText(In(name));
+    }
+
+    [Fact]
+    public void FormattingTheSelectionChangesWhatSaveWrites()
+    {
+        TextFormatState state = new TextFormatState();
+        Dw.TxtSelect += (s, e) => state = e.TextState;
+        Dw.InsertText(@"{\rtf1 Sehr geehrte Damen und Herren}", TextType.RTFContent);
+        string before = SavedRtf("a.rtf");
+        Dw.TextSelectAll();
+        Dw.TextFormatBold(true);
+        Dw.TextFormatFontSize(16);
+        Dw.TextFormatForeColor(Color.Red);
+        Dw.TextAlignCenter();
+        string after = SavedRtf("b.rtf");
+        Assert.DoesNotContain(@"\qc", before);
+        Assert.Contains(@"\fs32\b\cf1 Sehr geehrte", after);
+        Assert.Contains(@"\red255\green0\blue0", after);
+        Assert.Contains(@"\qc", after);
+        Assert.True(state.Bold);
+        Assert.True(state.Center);
+    }
+
+    [Fact]
+    public void AVariableIsFilledByReplaceVariablesAlsoAfterSaveAndLoad()
+    {
+        Dw.InsertText(@"{\rtf1 Hallo }", TextType.RTFContent);
+        Dw.InsertText("Vorname", TextType.AddVariable);
+        Dw.InsertText("Erika\u0005Vorname", TextType.ReplaceVariables);
+        Assert.Equal("Hallo Erika", Dc.DocContent);
+        Dw.Save(In("v.rtf"), "", ExportType.RTF);
+        Dw.Load(In("v.rtf"), ExportType.RTF);
+        Dw.InsertText("Max\u0005Vorname", TextType.ReplaceVariables);
+        Assert.Equal("Hallo Max", Dc.DocContent);
+    }
+
+    [Fact]
+    public void LoadThenSaveKeepsTheText()
+    {
+        File.WriteAllText(In("word.rtf"), @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\f0\fs24 Gr\'fc\'dfe an {\b Frau M\'fcller}\par 10 \u8364? und \u8222?Zitat\u8220?\par}");
+        Dw.Load(In("word.rtf"), ExportType.RTF);
+        string text = "Grüße an Frau Müller\n10 € und „Zitat“\n";
+        Assert.Equal(text, Dc.DocContent);
+        string saved = SavedRtf("saved.rtf");
+        Dw.TextClear();
+        Dw.Load(In("saved.rtf"), ExportType.RTF);
+        Assert.Equal(text, Dc.DocContent);
+        Assert.Contains(@"\b Frau M\'fcller", saved);
+    }
+
+    [Fact]
+    public void ExportWritesReadableHtmlTextWordAndPdf()
+    {
+        Dw.InsertText(@"{\rtf1 Brief an {\b Frau M\'fcller}\par Zweite Zeile}", TextType.RTFContent);
+        Dw.Export(In("x.html"), "", ExportType.Html);
+        Dw.Export(In("x.txt"), "", ExportType.Text);
+        Dw.Export(In("x.doc"), "", ExportType.MSWord);
+        Dw.Export(In("x.pdf"), "", ExportType.PDF);
+        string html = File.ReadAllText(In("x.html"));
+        Assert.Contains("<b>Frau Müller</b>", html);
+        Assert.Contains("Zweite Zeile</span></p>", html);
+        Assert.Equal("Brief an Frau Müller" + Environment.NewLine + "Zweite Zeile", File.ReadAllText(In("x.txt")));
+        Assert.StartsWith(@"{\rtf1", File.ReadAllText(In("x.doc")));
+        using (var pdf = PdfReader.Open(In("x.pdf"), PdfDocumentOpenMode.Import)) Assert.Equal(1, pdf.PageCount);
+    }
+
+    [Fact]
+    public void SpellCheckFindsAMisspelledGermanWordAndChangesIt()
+    {
+        Dw.InsertText(@"{\rtf1 Das ist ein Fehlr im Brief.}", TextType.RTFContent);
+        string found = null;
+        RapidSpellDialog.RunDialog = f => { found = f.Word; Assert.Contains("Fehler", f.Suggestions); f.ChangeTo("Fehler"); return DialogResult.OK; };
+        try { Dw.SpellCheck(); }
+        finally { RapidSpellDialog.RunDialog = null; }
+        Assert.Equal("Fehlr", found);
+        Assert.Equal("Das ist ein Fehler im Brief.", Dc.DocContent);
+    }
+}
