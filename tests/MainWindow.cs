@@ -1,0 +1,70 @@
+// Opens the main window as Program.Main does, on a copy of the laid-out Daten folder that the program reaches through
+// its own network folder setting ([KingNotesNetwork] Path), and drives its handlers and the modal dialogs they open.
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using WelleNex.KingNotes.BusinessLayer;
+using WelleNex.KingNotes.GUI;
+
+public class MainWindow : IDisposable
+{
+    public readonly string Root = Path.Combine(Path.GetTempPath(), "kn-main-" + Guid.NewGuid().ToString("N"));
+    public readonly MainForm Form;
+
+    public MainWindow()
+    {
+        CopyFolder(Path.Combine(Application.StartupPath, "Daten"), DataPath);
+        PublicCode.RefreshSettings("KingNotesNetwork", "Path", Root);
+        Form = new MainForm();
+        Form.Show();
+        Application.DoEvents();
+    }
+
+    public string DataPath { get { return Path.Combine(Root, "KingNotes", "Daten"); } }
+
+    public void Dispose()
+    {
+        PublicCode.RefreshSettings("KingNotesNetwork", "Path", "");
+        Form.Dispose();
+        Directory.Delete(Root, true);
+    }
+
+    /// <summary>Runs a handler of the main window as its ribbon control does.</summary>
+    public void Click(string handler)
+    {
+        typeof(MainForm).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { Form, EventArgs.Empty });
+    }
+
+    public T Get<T>(string field)
+    {
+        return (T)typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+    }
+
+    /// <summary>Runs the action on the next form of that type that opens (a modal dialog's loop runs the timer).</summary>
+    public static void WhenShown<T>(Action<T> action) where T : Form
+    {
+        Timer timer = new Timer { Interval = 50 };
+        timer.Tick += delegate
+        {
+            T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+            if (form == null) return;
+            timer.Dispose();
+            action(form);
+        };
+        timer.Start();
+    }
+
+    public static T Control<T>(Form form, string name) where T : Control
+    {
+        return (T)form.Controls.Find(name, true).Single();
+    }
+
+    static void CopyFolder(string source, string target)
+    {
+        Directory.CreateDirectory(target);
+        foreach (string file in Directory.GetFiles(source)) File.Copy(file, Path.Combine(target, Path.GetFileName(file)));
+        foreach (string folder in Directory.GetDirectories(source)) CopyFolder(folder, Path.Combine(target, Path.GetFileName(folder)));
+    }
+}
