@@ -75,8 +75,8 @@ namespace C1.Win.C1Ribbon
         {
             bool large = place == Place.AppMenu || (place == Place.Group && IsLarge);
             Image image = large ? (largeImage ?? smallImage) : (smallImage ?? largeImage);
-            // Without text and image the tool tip is shown, so that the item can still be found and clicked.
-            string text = TextValue.Length > 0 || image != null ? TextValue : toolTip ?? "";
+            // Without text the tool tip is shown, so that the item can still be found and clicked (the images may be blank).
+            string text = TextValue.Length > 0 ? TextValue : toolTip ?? "";
             if (place == Place.Qat && image != null) text = "";
             v.Text = text;
             v.Image = image;
