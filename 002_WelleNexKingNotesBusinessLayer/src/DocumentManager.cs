@@ -32,6 +32,11 @@ namespace WelleNex.KingNotes.BusinessLayer
             return dt;
         }
 
+        public Document GetDocumentByID(string DocumentID)
+        {
+            return DocumentRepository.GetById(DocumentID);
+        }
+
         public int UpdateDocument(Document aDocument)
         {
             return DocumentRepository.Update(aDocument);

@@ -192,7 +192,7 @@ namespace WelleNex.KingNotes.BusinessLayer
         }
 
         /// <summary>
-        /// FileName is not written back, as in the template repository, so the stored short name stays.
+        /// FileName is written as given: the short name under Briefe, as frmLetterManager stores it.
         /// Returns 0 on any failure.
         /// </summary>
         private int UpdateDocument(Document Doc)
@@ -205,9 +205,9 @@ namespace WelleNex.KingNotes.BusinessLayer
                 if (!int.TryParse(Doc.ID, out DocumentKey))
                     throw new Exception("EntityNotFoundException");
                 Conn.Open();
-                string UpdateStatement = "UPDATE Letters SET CustomerID = ?, CustomerShortData = ?, Subject = ?, Category = ?, Description = ?, Status = ?, LastUpdate = ? WHERE ID = ?";
+                string UpdateStatement = "UPDATE Letters SET CustomerID = ?, CustomerShortData = ?, Subject = ?, Category = ?, Description = ?, FileName = ?, Status = ?, LastUpdate = ? WHERE ID = ?";
                 Result = NewCommand(Conn, UpdateStatement, CustomerKey(Doc.CustomerID), Doc.CustomerShortData ?? "", Doc.Subject ?? "",
-                                        Doc.Category ?? "", Doc.Description ?? "", String.IsNullOrEmpty(Doc.Status) ? "0" : Doc.Status,
+                                        Doc.Category ?? "", Doc.Description ?? "", Doc.FileName ?? "", String.IsNullOrEmpty(Doc.Status) ? "0" : Doc.Status,
                                         DateOrNow(Doc.LastUpdate), DocumentKey).ExecuteNonQuery();
             }
             catch (Exception e)

@@ -412,6 +412,8 @@ namespace WelleNex.KingNotes.GUI
 
         private bool LoadDocument(string FileName, TemplateType TypeOfDocument, string DocID, string StatusText)
         {
+            // The managers close with OK on an empty list too; then nothing was chosen.
+            if (String.IsNullOrEmpty(FileName)) return false;
             if (!File.Exists(FileName))
             {
                 MessageBox.Show("Achtung, Die Datei wurde nicht gefunden", "KingNotes", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -706,6 +708,8 @@ namespace WelleNex.KingNotes.GUI
             CurrentCustomer = PickedCustomer;
             using (RichTextBox Block = new RichTextBox())
             {
+                // In the letter's font, not the RichTextBox's own.
+                Block.Font = new Font(PublicConst.FONT_NAME_DEFAULT, PublicConst.FONT_SIZE_DEFAULT);
                 Block.Text = PickedCustomer.KundenDaten;
                 DocController.DocWriter.InsertText(Block.Rtf, TextType.RTFContent);
             }
@@ -720,7 +724,8 @@ namespace WelleNex.KingNotes.GUI
         {
             frmTemplateManager frm = new frmTemplateManager(TemplateType.TextBlock, KingNotesDatabasePath);
             frm.QuickInsertMode = true;
-            if (frm.ShowDialog() == DialogResult.OK && !String.IsNullOrEmpty(frm.ContentText))
+            // On an empty list the manager closes with OK too, but with no template and the preview's text.
+            if (frm.ShowDialog() == DialogResult.OK && !String.IsNullOrEmpty(frm.KingNotesTemplate.ID) && !String.IsNullOrEmpty(frm.ContentText))
                 DocController.DocWriter.InsertText(frm.ContentText, TextType.RTFContent);
             AppLayoutManager.InitForm(this);
         }
@@ -811,6 +816,8 @@ namespace WelleNex.KingNotes.GUI
             else
             {
                 CustomerNavigator.Visible = false;
+                // The next preview starts from the current customer again.
+                PreviewCustomers = new List<Customer>();
                 DocController.DocWriter.InsertText(GetVariablesString(null), TextType.ReplaceVariables);
             }
         }
@@ -854,7 +861,16 @@ namespace WelleNex.KingNotes.GUI
 
         private void btnPrint_Click(object sender, EventArgs e)
         {
-            DocController.DocWriter.Print("", "");
+            try
+            {
+                DocController.DocWriter.Print("", "");
+            }
+            catch (Exception ex)
+            {
+                // Without an installed printer printing fails; the letter stays open.
+                PublicCode.WriteErrorLog(ex.Message, ModulName, "btnPrint_Click");
+                MessageBox.Show("Achtung, das Dokument konnte nicht gedruckt werden: " + ex.Message, "KingNotes", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void btnExportPDF_Click(object sender, EventArgs e)
@@ -897,10 +913,8 @@ namespace WelleNex.KingNotes.GUI
             }
             DocController.DocWriter.Save(CurrentFileName, "", ExportType.RTF);
             if (CurrentDocType != TemplateType.Letter) return;
-            // The record keeps the short file name, its customer and the time of the change.
-            Document Letter = new Document();
-            Letter.ID = CurrentDocID;
-            Letter.FileName = Path.GetFileName(CurrentFileName.Replace(@"\", "/"));
+            // The record keeps its subject and file name and takes the customer and the time of the change.
+            Document Letter = DatController.DocumentMan.GetDocumentByID(CurrentDocID);
             Letter.CustomerID = CurrentCustomer.ID;
             Letter.CustomerShortData = CurrentCustomer.KundenDaten;
             Letter.LastUpdate = DateTime.Now;
@@ -914,6 +928,8 @@ namespace WelleNex.KingNotes.GUI
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 CurrentCustomer = frm.WelleNexCustomer;
+                // As the letter manager reads it back: the stored recipient text is the customer's block.
+                CurrentCustomer.KundenDaten = frm.Recepient;
                 Document Letter = new Document();
                 Letter.Subject = frm.DocName;
                 Letter.Category = frm.DocCategory;
@@ -968,7 +984,7 @@ namespace WelleNex.KingNotes.GUI
             tmp.FileName = (IsTemplate ? PublicConst.RTF_TEMPLATE_NAME : PublicConst.RTF_TEXTBLOCK_NAME).Replace(".rtf", Result.ToString() + ".rtf");
             string SaveFileName = KingNotesDatabasePath + @"\" + (IsTemplate ? PublicConst.RTF_TEMPLATE_FOLDER : PublicConst.RTF_TEXTBLOCK_FOLDER) + @"\" + tmp.FileName;
             DocController.DocWriter.Save(SaveFileName, "", ExportType.RTF);
-            DatController.TemplateMan.UpdateTemplate(tmp);
+            DatController.TemplateMan.ExecuteQueryDirect(string.Format("UPDATE Templates SET FileName = '{0}' WHERE ID = {1}", tmp.FileName, Result));
             SetDocument(TypeOfTemplate, SaveFileName, tmp.ID, (IsTemplate ? "Vorlage: " : "Textbaustein: ") + Name);
         }
 
@@ -1083,7 +1099,8 @@ namespace WelleNex.KingNotes.GUI
                 DocController.DocWriter.Send();
                 return;
             }
-            SwitchOffPreview();
+            // The serial mail fills the variables itself; a single letter goes as the editor shows it.
+            if (FillVariables) SwitchOffPreview();
             string FileName = Path.Combine(Path.GetTempPath(), Inline ? "KingNotes-Brief.html" : "KingNotes-Brief.pdf");
             string Result = "";
             int SentCount = 0;
@@ -1162,6 +1179,8 @@ namespace WelleNex.KingNotes.GUI
         private void btnBackup_Click(object sender, EventArgs e)
         {
             new frmBackup().ShowDialog();
+            // Its "Beenden" calls Application.Exit, which closes every form; Mono then leaves Application.Run waiting.
+            if (this.IsDisposed) Environment.Exit(0);
             AppLayoutManager.InitForm(this);
         }
 
@@ -1176,7 +1195,7 @@ namespace WelleNex.KingNotes.GUI
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            AppLayoutManager.InitForm(this);
+            // The manager holds this form since Load or the last dialog; a new one here would take the current bounds as saved.
             AppLayoutManager.SaveLayoutValues(false);
         }
 

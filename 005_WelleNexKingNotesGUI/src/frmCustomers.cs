@@ -655,8 +655,10 @@ namespace WelleNex.KingNotes.GUI
                 {
                     if (DAT.Rows.Count > 0)
                     {
-                        cboProducts.DataSource = DAT;
+                        // DisplayMember first: setting DataSource selects the first row, and its
+                        // SelectedIndexChanged copies the shown text into txtProduct.
                         cboProducts.DisplayMember = "Name";
+                        cboProducts.DataSource = DAT;
                     }
                 }
                 IniDat.Products = true;

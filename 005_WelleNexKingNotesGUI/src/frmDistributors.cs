@@ -264,7 +264,7 @@ namespace WelleNex.KingNotes.GUI
 
         private void chkFilterCountry_CheckedChanged(object sender, EventArgs e)
         {
-            FillCoutry("Country");
+            FillCoutry(DatController.IsKBNew ? "Land" : "Country");
             // The combo is usable only while its checkbox is both enabled and checked. The
             // EnabledChanged handlers apply the same rule when SetElements toggles the checkboxes.
             cboCountry.Enabled = chkFilterCountry.Enabled && chkFilterCountry.Checked;
@@ -281,7 +281,7 @@ namespace WelleNex.KingNotes.GUI
 
         private void chkCity_CheckedChanged(object sender, EventArgs e)
         {
-            FillCity("City");
+            FillCity(DatController.IsKBNew ? "Ort" : "City");
             cboCity.Enabled = chkCity.Enabled && chkCity.Checked;
             SetButtonStatus();
         }
@@ -293,7 +293,7 @@ namespace WelleNex.KingNotes.GUI
             bool bEnabled = chkZIP.Checked && chkZIP.Enabled;
             SetZIPBlock(bEnabled);
 
-            FillZip("ZIP");
+            FillZip(DatController.IsKBNew ? "PLZ" : "ZIP");
             SetButtonStatus();
         }
 

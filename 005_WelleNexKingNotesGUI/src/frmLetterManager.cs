@@ -350,9 +350,9 @@ namespace WelleNex.KingNotes.GUI
         //================================================================
         private void ShowInfos()
         {
-            // With an empty grid the previous preview and labels stay as they were. CurrentRow is
-            // expected to be set whenever rows exist.
-            if (this.kryptonDataGridView1.Rows.Count < 1) return;
+            // With an empty grid the previous preview and labels stay as they were. While the grid
+            // is rebound (Mono) rows can exist without a CurrentRow; the rebinding shows it again.
+            if (this.kryptonDataGridView1.Rows.Count < 1 || this.kryptonDataGridView1.CurrentRow == null) return;
             // ColDatei holds a name relative to the Briefe folder, not a full path.
             String PathFileName = KingNotesLetterPath + this.kryptonDataGridView1.CurrentRow.Cells["ColDatei"].Value.ToString();
             String Status = this.kryptonDataGridView1.CurrentRow.Cells["ColStatus"].Value.ToString();

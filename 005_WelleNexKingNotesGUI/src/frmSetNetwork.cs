@@ -277,9 +277,8 @@ namespace WelleNex.KingNotes.GUI
                 for (int i = 0; i < sFiles.Length; i++)
                 {
                     string sDatei = sFiles[i];
-                    // Keeps the text after the last backslash, so "C:\App\Daten\a.mdb" gives
-                    // "a.mdb".
-                    string sFileName = sDatei.Substring(sDatei.LastIndexOf('\\') + 1);
+                    // Keeps the file name only, so "C:\App\Daten\a.mdb" gives "a.mdb".
+                    string sFileName = Path.GetFileName(sDatei);
 
                     File.Copy(sFiles[i].ToString(), NetworkOrder + @"\" + sFileName, true);
                 }

@@ -295,7 +295,8 @@ namespace WelleNex.KingNotes.GUI
         private void ShowInfos()
         {
             // With no rows, the preview and file labels keep their previous values.
-            if (kryptonDataGridView1.Rows.Count < 1) return;
+            // While the grid is rebound (Mono) rows can exist without a CurrentRow.
+            if (kryptonDataGridView1.Rows.Count < 1 || kryptonDataGridView1.CurrentRow == null) return;
             
             string fileName = KingNotesTemplatePath + kryptonDataGridView1.CurrentRow.Cells["ColDatei"].Value.ToString();
             string CreateDate = "";

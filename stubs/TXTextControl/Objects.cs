@@ -244,7 +244,7 @@ namespace TXTextControl
     {
         internal TextControl Host;
 
-        public Table()
+        internal Table()
         {
             Columns = new TableColumnCollection(this);
             Rows = new TableRowCollection(this);
@@ -301,8 +301,6 @@ namespace TXTextControl
         internal void Edit(int start, int length, string text)
         {
             Host.Edit(start, length, text);
-            Span s = Span;
-            if (s != null) Host.Tint(s);
         }
 
         internal void Remove()
@@ -401,7 +399,6 @@ namespace TXTextControl
             tc.Edit(p, tc.SelectionLength, before + body + "\n");
             if (table is Table) ((Table)table).Host = tc; else ((TextFrame)table).Host = tc;
             Span s = tc.AddSpan(p + before.Length, body.Length, table, true);
-            tc.Tint(s);
             tc.Select(s.Start, 0);
             tc.RaiseChanged();
         }
@@ -434,7 +431,7 @@ namespace TXTextControl
         internal Span Span { get { return Host.Spans.Find(s => s.Owner == this); } }
 
         /// <summary>In twips.</summary>
-        public Size Size { get; set; }
+        internal Size Size { get; set; }
 
         /// <summary>The text fields inside the frame.</summary>
         public IEnumerable TextFields
@@ -618,25 +615,23 @@ namespace TXTextControl
 
     public class HeaderFooterEventArgs : EventArgs
     {
-        public HeaderFooterEventArgs(HeaderFooter headerFooter) { HeaderFooter = headerFooter; }
+        internal HeaderFooterEventArgs(HeaderFooter headerFooter) { HeaderFooter = headerFooter; }
         public HeaderFooter HeaderFooter { get; private set; }
     }
 
     public class ImageEventArgs : EventArgs
     {
-        public ImageEventArgs(Image image) { Image = image; }
-        public Image Image { get; private set; }
+        internal ImageEventArgs() { }
     }
 
     public class TextFrameEventArgs : EventArgs
     {
-        public TextFrameEventArgs(TextFrame textFrame) { TextFrame = textFrame; }
-        public TextFrame TextFrame { get; private set; }
+        internal TextFrameEventArgs() { }
     }
 
     public class TextFieldEventArgs : EventArgs
     {
-        public TextFieldEventArgs(TextField textField) { TextField = textField; }
+        internal TextFieldEventArgs(TextField textField) { TextField = textField; }
         public TextField TextField { get; private set; }
     }
     #endregion

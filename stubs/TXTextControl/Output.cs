@@ -224,7 +224,12 @@ namespace TXTextControl
             while (i < pe)
             {
                 char c = t[i];
-                if (c == '\f') { finish(true); i++; continue; }
+                if (c == '\f')
+                {
+                    finish(true);
+                    if (++i == pe) return lines;
+                    continue;
+                }
                 CharFmt f = Fmt(d, runOf, i);
                 Item it;
                 if (c == '\t')

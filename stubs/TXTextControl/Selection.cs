@@ -35,13 +35,15 @@ namespace TXTextControl
             set { tc.Select(tc.SelectionStart, value); }
         }
 
-        /// <summary>Setting replaces the selection; "\f" is a page break.</summary>
+        /// <summary>Setting replaces the selection; "\f" is a page break, which ends its paragraph.</summary>
         public string Text
         {
             get { return tc.SelectedText; }
             set
             {
                 tc.PushUndo();
+                int end = tc.SelectionStart + tc.SelectionLength;
+                if (value == "\f" && (end >= tc.TextLength || tc.Text[end] != '\n')) value = "\f\n";
                 tc.Edit(tc.SelectionStart, tc.SelectionLength, value ?? "");
                 tc.RaiseChanged();
             }

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 
@@ -19,9 +20,11 @@ namespace TXTextControl
 
     internal sealed class IndentMark { public int Twips; }
 
+    /// <summary>Text background (RichTextBox on Mono neither keeps nor draws it).</summary>
+    internal sealed class BackMark { public Color Color; }
+
     public partial class TextControl : RichTextBox
     {
-        internal static readonly Color TableTint = Color.FromArgb(255, 236, 242, 250);
         internal readonly List<Span> Spans = new List<Span>();
         internal PageSetup PageSetup = new PageSetup();
         internal TextControl OwnerControl;              // set on the boxes that edit a header or footer
@@ -58,6 +61,13 @@ namespace TXTextControl
 
         #region properties
         public Selection Selection { get { return selection; } }
+
+        /// <summary>Mono counts each paragraph end twice here; the selected text has the true length.</summary>
+        public override int SelectionLength
+        {
+            get { return base.SelectionLength == 0 ? 0 : base.SelectedText.Length; }
+            set { base.SelectionLength = value; }
+        }
 
         /// <summary>Zoom in percent (TX), where RichTextBox has a factor.</summary>
         public new int ZoomFactor
@@ -188,10 +198,10 @@ namespace TXTextControl
             if (img != null)
             {
                 base.Select(img.Start, 1);
-                if (ImageRightClicked != null) ImageRightClicked(this, new ImageEventArgs((Image)img.Owner));
+                if (ImageRightClicked != null) ImageRightClicked(this, new ImageEventArgs());
             }
             Span frame = SpanAt(i, typeof(TextFrame), true);
-            if (frame != null && TextFrameRightClicked != null) TextFrameRightClicked(this, new TextFrameEventArgs((TextFrame)frame.Owner));
+            if (frame != null && TextFrameRightClicked != null) TextFrameRightClicked(this, new TextFrameEventArgs());
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
@@ -199,7 +209,7 @@ namespace TXTextControl
             base.OnMouseUp(e);
             if (e.Button != MouseButtons.Left) return;
             Span frame = SpanAt(SelectionStart, typeof(TextFrame), true);
-            if (frame != null && TextFrameClicked != null) TextFrameClicked(this, new TextFrameEventArgs((TextFrame)frame.Owner));
+            if (frame != null && TextFrameClicked != null) TextFrameClicked(this, new TextFrameEventArgs());
         }
 
         protected override void OnGotFocus(EventArgs e)
@@ -311,6 +321,11 @@ namespace TXTextControl
                 GridLine(n++, left, top, 1, bottom - top);
                 GridLine(n++, right, top, 1, bottom - top + 1);
             }
+            for (int i = t.IndexOf('\f'); i >= 0; i = t.IndexOf('\f', i + 1))
+            {
+                Point at = GetPositionFromCharIndex(i);
+                GridLine(n++, at.X + 4, at.Y + lineH / 2, ClientSize.Width - at.X - 10, 1);
+            }
             for (int i = n; i < grid.Count; i++) grid[i].Visible = false;
         }
 
@@ -379,9 +394,10 @@ namespace TXTextControl
         void Restore(Doc d)
         {
             inBurst = false;
+            int caret = SelectionStart;
             Spans.Clear();
             InsertDoc(d, 0, TextLength);
-            base.Select(0, 0);
+            base.Select(Math.Min(caret, TextLength), 0);
             RaiseChanged();
         }
 
@@ -402,7 +418,19 @@ namespace TXTextControl
         {
             SelectionFont = GetFont(f);
             SelectionColor = f.Fore.IsEmpty ? ForeColor : f.Fore;
-            SelectionBackColor = f.Back.IsEmpty ? BackColor : f.Back;
+            SetBack(SelectionStart, SelectionLength, f.Back);
+        }
+
+        CharFmt ToFmt(Font f, Color fore, int at)
+        {
+            return new CharFmt
+            {
+                Font = string.IsNullOrEmpty(f.OriginalFontName) ? f.Name : f.OriginalFontName,
+                Size = (float)Math.Round(f.SizeInPoints * 2) / 2,
+                Style = f.Style,
+                Fore = fore.IsEmpty || fore.IsSystemColor || fore.A == 0 ? Color.Empty : fore,
+                Back = BackAt(at)
+            };
         }
 
         /// <summary>The format of the current selection (its first character), or the format waiting at the caret.</summary>
@@ -412,36 +440,96 @@ namespace TXTextControl
             Font f;
             try { f = SelectionFont ?? Font; }
             catch (NullReferenceException) { f = Font; }
-            Color fore = SelectionColor, back = SelectionBackColor;
-            return new CharFmt
+            return ToFmt(f, SelectionColor, SelectionLength > 0 ? SelectionStart : SelectionStart - 1);
+        }
+
+        internal Color BackAt(int i)
+        {
+            Span s = SpanAt(i, typeof(BackMark), false);
+            return s == null ? Color.Empty : ((BackMark)s.Owner).Color;
+        }
+
+        /// <summary>Sets (or with an empty colour clears) the background of [start, start+length).</summary>
+        internal void SetBack(int start, int length, Color c)
+        {
+            int end = start + length;
+            if (c.ToArgb() == BackColor.ToArgb() || c.A == 0) c = Color.Empty;
+            foreach (Span s in Spans.ToArray())
             {
-                Font = string.IsNullOrEmpty(f.OriginalFontName) ? f.Name : f.OriginalFontName,
-                Size = (float)Math.Round(f.SizeInPoints * 2) / 2,
-                Style = f.Style,
-                Fore = fore.IsEmpty || fore.IsSystemColor || fore.A == 0 ? Color.Empty : fore,
-                Back = back.IsEmpty || back.IsSystemColor || back.A == 0 || back.ToArgb() == BackColor.ToArgb() || back.ToArgb() == TableTint.ToArgb() ? Color.Empty : back
-            };
+                if (!(s.Owner is BackMark) || s.End <= start || s.Start >= end) continue;
+                Spans.Remove(s);
+                if (s.Start < start) AddSpan(s.Start, start - s.Start, s.Owner, false);
+                if (s.End > end) AddSpan(end, s.End - end, new BackMark { Color = ((BackMark)s.Owner).Color }, false);
+            }
+            if (!c.IsEmpty && length > 0) AddSpan(start, length, new BackMark { Color = c }, false);
         }
 
         /// <summary>The runs of equal format in [start, start+length).</summary>
         internal List<Run> ReadRuns(int start, int length)
         {
             List<Run> runs = new List<Run>();
+            foreach (KeyValuePair<int, CharFmt> c in StoredFormats(start, length) ?? SelectedFormats(start, length))
+            {
+                Run last = runs.Count > 0 ? runs[runs.Count - 1] : null;
+                if (last != null && last.Fmt.Same(c.Value)) last.Length++;
+                else runs.Add(new Run { Start = c.Key, Length = 1, Fmt = c.Value });
+            }
+            return runs;
+        }
+
+        /// <summary>Each character's format, read by selecting it.</summary>
+        IEnumerable<KeyValuePair<int, CharFmt>> SelectedFormats(int start, int length)
+        {
+            List<KeyValuePair<int, CharFmt>> list = new List<KeyValuePair<int, CharFmt>>();
             quiet++;
             int ss = SelectionStart, sl = SelectionLength;
             try
             {
-                Run cur = null;
                 for (int i = start; i < start + length; i++)
                 {
                     base.Select(i, 1);
-                    CharFmt f = ReadFmt();
-                    if (cur != null && cur.Fmt.Same(f)) cur.Length++;
-                    else { cur = new Run { Start = i, Length = 1, Fmt = f }; runs.Add(cur); }
+                    list.Add(new KeyValuePair<int, CharFmt>(i, ReadFmt()));
                 }
             }
             finally { base.Select(ss, sl); quiet--; }
-            return runs;
+            return list;
+        }
+
+        const BindingFlags Hidden = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        static readonly FieldInfo DocumentField = typeof(TextBoxBase).GetField("document", Hidden);
+
+        /// <summary>Each character's format, read from Mono's own text storage (lines of format tags); null without it.</summary>
+        IEnumerable<KeyValuePair<int, CharFmt>> StoredFormats(int start, int length)
+        {
+            if (DocumentField == null) return null;
+            try
+            {
+                object doc = DocumentField.GetValue(this);
+                int lines = (int)doc.GetType().GetProperty("Lines", Hidden).GetValue(doc, null);
+                MethodInfo getLine = doc.GetType().GetMethod("GetLine", Hidden, null, new[] { typeof(int) }, null);
+                List<KeyValuePair<int, CharFmt>> list = new List<KeyValuePair<int, CharFmt>>();
+                int pos = 0, end = start + length;
+                for (int n = 1; n <= lines; n++)
+                {
+                    object line = getLine.Invoke(doc, new object[] { n });
+                    StringBuilder text = (StringBuilder)line.GetType().GetField("text", Hidden).GetValue(line);
+                    for (object tag = line.GetType().GetField("tags", Hidden).GetValue(line); tag != null; )
+                    {
+                        Type tt = tag.GetType();
+                        int ts = pos + (int)tt.GetProperty("Start", Hidden).GetValue(tag, null) - 1, tl = (int)tt.GetProperty("Length", Hidden).GetValue(tag, null);
+                        if (ts + tl > start && ts < end)
+                        {
+                            Font f = (Font)tt.GetProperty("Font", Hidden).GetValue(tag, null);
+                            Color fore = (Color)tt.GetProperty("Color", Hidden).GetValue(tag, null);
+                            for (int i = Math.Max(ts, start); i < Math.Min(ts + tl, end); i++) list.Add(new KeyValuePair<int, CharFmt>(i, ToFmt(f, fore, i)));
+                        }
+                        tag = tt.GetProperty("Next", Hidden).GetValue(tag, null);
+                    }
+                    pos += text.Length;
+                }
+                return pos == TextLength && list.Count == length ? list : null;
+            }
+            catch (Exception) { return null; }
         }
 
         /// <summary>Applies a change of the character format to the selection, run by run; at a bare caret it waits for typing.</summary>
@@ -582,8 +670,9 @@ namespace TXTextControl
                 {
                     if (start + p.Start > TextLength) continue;
                     base.Select(start + p.Start, 0);
-                    SelectionAlignment = p.Align == HorizontalAlignment.Center ? System.Windows.Forms.HorizontalAlignment.Center
+                    System.Windows.Forms.HorizontalAlignment a = p.Align == HorizontalAlignment.Center ? System.Windows.Forms.HorizontalAlignment.Center
                         : p.Align == HorizontalAlignment.Right ? System.Windows.Forms.HorizontalAlignment.Right : System.Windows.Forms.HorizontalAlignment.Left;
+                    if (SelectionAlignment != a) SelectionAlignment = a;
                 }
             }
             finally { quiet--; }
@@ -602,8 +691,8 @@ namespace TXTextControl
                 }
                 Span s = AddSpan(start + o.Start, o.Length, owner, o.Kind == ObjKind.Table || o.Kind == ObjKind.Frame);
                 if (owner is TextField) ((TextField)owner).Attach(this, s);
-                else if (owner is Table) { ((Table)owner).Host = this; Tint(s); }
-                else if (owner is TextFrame) { ((TextFrame)owner).Host = this; Tint(s); }
+                else if (owner is Table) ((Table)owner).Host = this;
+                else if (owner is TextFrame) ((TextFrame)owner).Host = this;
                 else if (owner is HypertextLink) ((HypertextLink)owner).Attach(this, s);
                 else if (owner is Image) SizePlaceholder(s, (Image)owner);
             }
@@ -647,14 +736,6 @@ namespace TXTextControl
             quiet++;
             int ss = SelectionStart, sl = SelectionLength;
             try { base.Select(s.Start, 1); SelectionFont = new Font(Font.FontFamily, Math.Max(8, Math.Min(400, im.HeightTwips / 20f))); }
-            finally { base.Select(ss, sl); quiet--; }
-        }
-
-        internal void Tint(Span s)
-        {
-            quiet++;
-            int ss = SelectionStart, sl = SelectionLength;
-            try { base.Select(s.Start, s.Length); SelectionBackColor = TableTint; }
             finally { base.Select(ss, sl); quiet--; }
         }
 
