@@ -4,10 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using WelleNex.KingNotes.BusinessLayer;
@@ -252,38 +249,7 @@ public class BusinessLayerTests : IDisposable
     [Fact]
     public void Mail_SentToSmtpListener()
     {
-        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        string received = null;
-        Thread server = new Thread(() =>
-        {
-            try
-            {
-                using (TcpClient client = listener.AcceptTcpClient())
-                using (NetworkStream stream = client.GetStream())
-                {
-                    stream.ReadTimeout = 10000;
-                    StreamReader reader = new StreamReader(stream, Encoding.ASCII);
-                    StreamWriter writer = new StreamWriter(stream, Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" };
-                    StringBuilder data = new StringBuilder();
-                    writer.WriteLine("220 localhost SMTP");
-                    for (string line = reader.ReadLine(); line != null; line = reader.ReadLine())
-                    {
-                        string cmd = line.ToUpperInvariant();
-                        if (cmd.StartsWith("QUIT")) { writer.WriteLine("221 Bye"); break; }
-                        if (cmd.StartsWith("DATA"))
-                        {
-                            writer.WriteLine("354 Ende mit <CRLF>.<CRLF>");
-                            for (string l = reader.ReadLine(); l != null && l != "."; l = reader.ReadLine()) data.AppendLine(l);
-                        }
-                        writer.WriteLine("250 OK");
-                    }
-                    received = data.ToString();
-                }
-            }
-            catch (Exception) { }   // a broken dialogue leaves received null, and the test fails on it
-        }) { IsBackground = true };   // never keeps the runner from ending
-        server.Start();
+        SmtpListener listener = new SmtpListener();
         string pdf = Path.Combine(Root, "Brief17.pdf");
         File.WriteAllText(pdf, "%PDF-1.4 Brief");
         MailInfo mail = new MailInfo();
@@ -293,11 +259,11 @@ public class BusinessLayerTests : IDisposable
         mail.Subject = "Ihr Angebot";
         mail.Body = "Sehr geehrte Damen und Herren, anbei das Angebot.";
         mail.Attachments.Add(pdf);
-        mail.MailSettings = new Settings { Server = "127.0.0.1", Port = ((IPEndPoint)listener.LocalEndpoint).Port };
+        mail.MailSettings = new Settings { Server = "127.0.0.1", Port = listener.Port };
         GenericMail sender = new GenericMail(mail);
         Assert.True(sender.SendMail(), sender.GetResultString());
-        Assert.True(server.Join(10000));
-        listener.Stop();
+        listener.Dispose();
+        string received = Assert.Single(listener.Mails);
         Assert.Contains("kunde@example.de", received);
         Assert.Contains("Ihr Angebot", received);
         Assert.Contains("Brief17.pdf", received);
