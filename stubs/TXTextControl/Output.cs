@@ -282,11 +282,12 @@ namespace TXTextControl
 
             readonly float k;      // pixels a point (libgdiplus places text wrongly with PageUnit Point)
 
-            public GdiPainter(Graphics g)
+            public GdiPainter(Graphics g, bool printing = false)
             {
                 this.g = g;
                 g.PageUnit = GraphicsUnit.Pixel;
-                k = g.DpiX / 72f;
+                // Mono's printing surface takes points whatever the page unit and resolution say.
+                k = printing && Type.GetType("Mono.Runtime") != null ? 1f : g.DpiX / 72f;
                 sf.FormatFlags |= StringFormatFlags.MeasureTrailingSpaces | StringFormatFlags.NoWrap;
             }
 
@@ -359,7 +360,7 @@ namespace TXTextControl
             PrintEventHandler begin = delegate { pages = null; index = 0; };
             PrintPageEventHandler page = delegate (object s, PrintPageEventArgs e)
             {
-                using (GdiPainter p = new GdiPainter(e.Graphics))
+                using (GdiPainter p = new GdiPainter(e.Graphics, true))
                 {
                     if (pages == null) pages = new Layouter(p, d.Page ?? tc.PageSetup).Run(d);
                     Paint(p, pages[index]);
