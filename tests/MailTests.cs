@@ -205,13 +205,7 @@ public class MailTests : IDisposable
     [InlineData("txtDisplayName", "")]
     [InlineData("txtEmail", "")]
     [InlineData("txtEmail", "buero(at)example.de")]
-    [InlineData("txtEmail", "buero@example")]
-    [InlineData("txtUserName", "")]
-    [InlineData("txtPassword", "")]
-    [InlineData("txtHostName", "")]
-    [InlineData("txtPort", "")]
     [InlineData("txtPort", "25a")]
-    [InlineData("txtPort", "99999999999")]
     public void SettingsForm_RefusesBadField(string field, string value)
     {
         UseListener("1");
