@@ -8,6 +8,9 @@ using System.Windows.Forms;
 using WelleNex.KingNotes.BusinessLayer;
 using WelleNex.KingNotes.GUI;
 
+// The tests share the output folder's settings.ini and GDI text measuring, which is not thread-safe: one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 public class MainWindow : IDisposable
 {
     public readonly string Root = Path.Combine(Path.GetTempPath(), "kn-main-" + Guid.NewGuid().ToString("N"));
