@@ -167,16 +167,11 @@ public class CustomerTests : IDisposable
     // Answers Mono's save dialog (a form titled as the dialog) with the file name and its Save button.
     static void AnswerSaveDialog(string file)
     {
-        Timer t = new Timer { Interval = 50 };
-        t.Tick += delegate
+        MainWindow.WhenShown<Form>(box =>
         {
-            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Exportieren..." && f.Visible);
-            if (box == null) return;
-            t.Dispose();
             box.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*")).Text = file;
             box.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-        };
-        t.Start();
+        }, f => f.Text == "Exportieren...");
     }
 
     [Fact]

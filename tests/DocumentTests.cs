@@ -33,16 +33,7 @@ public class DocumentTests : IDisposable
     static Func<bool> Answer(string title, DialogResult result)
     {
         bool shown = false;
-        Timer t = new Timer { Interval = 50 };
-        t.Tick += delegate
-        {
-            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Text == title);
-            if (box == null) return;
-            t.Dispose();
-            shown = true;
-            box.DialogResult = result;
-        };
-        t.Start();
+        MainWindow.WhenShown<Form>(box => { shown = true; box.DialogResult = result; }, f => f.GetType().Name == "MessageBoxForm" && f.Text == title);
         return () => shown;
     }
 

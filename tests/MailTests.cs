@@ -77,7 +77,7 @@ public class MailTests : IDisposable
         {
             timer.Tick += delegate
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && MainWindow.IsShown(f)).ToList())
                     if (box.DialogResult == DialogResult.None) { Count++; box.DialogResult = DialogResult.OK; }
             };
             timer.Start();

@@ -4,6 +4,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using WelleNex.KingNotes.BusinessLayer;
 using WelleNex.KingNotes.GUI;
@@ -20,6 +21,7 @@ public class MainWindow : IDisposable
     {
         CopyFolder(Path.Combine(Application.StartupPath, "Daten"), DataPath);
         PublicCode.RefreshSettings("KingNotesNetwork", "Path", Root);
+        failure = null;
         Form = new MainForm();
         Form.Show();
         Application.DoEvents();
@@ -34,10 +36,13 @@ public class MainWindow : IDisposable
         Directory.Delete(Root, true);
     }
 
-    /// <summary>Runs a handler of the main window as its ribbon control does.</summary>
+    /// <summary>Runs a handler of the main window as its ribbon control does; a dialog action that failed meanwhile fails here.</summary>
     public void Click(string handler)
     {
         typeof(MainForm).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { Form, EventArgs.Empty });
+        Exception failed = failure;
+        failure = null;
+        if (failed != null) ExceptionDispatchInfo.Capture(failed).Throw();
     }
 
     public T Get<T>(string field)
@@ -45,18 +50,27 @@ public class MainWindow : IDisposable
         return (T)typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
     }
 
-    /// <summary>Runs the action on the next form of that type that opens (a modal dialog's loop runs the timer).</summary>
-    public static void WhenShown<T>(Action<T> action) where T : Form
+    static Exception failure;
+    static readonly FieldInfo ShownRaised = typeof(Form).GetField("shown_raised", BindingFlags.NonPublic | BindingFlags.Instance);
+
+    /// <summary>True once the form has raised its Shown event, after its Load (Mono lists it in OpenForms from its Load on).</summary>
+    public static bool IsShown(Form form) { return form.Visible && (bool)ShownRaised.GetValue(form); }
+
+    /// <summary>Runs the action on the next shown form of that type (a modal dialog's loop runs the timer). When the action
+    /// throws, the form is closed and the exception is kept for Click. Disposing the timer that it returns stops the wait.</summary>
+    public static Timer WhenShown<T>(Action<T> action, Func<T, bool> match = null) where T : Form
     {
         Timer timer = new Timer { Interval = 50 };
         timer.Tick += delegate
         {
-            T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+            T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => IsShown(f) && (match == null || match(f)));
             if (form == null) return;
             timer.Dispose();
-            action(form);
+            try { action(form); }
+            catch (Exception e) { failure = e; form.Close(); }
         };
         timer.Start();
+        return timer;
     }
 
     public static T Control<T>(Form form, string name) where T : Control

@@ -33,16 +33,11 @@ public class SettingsTests : IDisposable
     // Answers the next message box and hands over its text.
     static void Answer(DialogResult result, Action<string> text)
     {
-        Timer t = new Timer { Interval = 50 };
-        t.Tick += delegate
+        MainWindow.WhenShown<Form>(box =>
         {
-            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
-            if (box == null) return;
-            t.Dispose();
             text((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
             box.DialogResult = result;
-        };
-        t.Start();
+        }, f => f.GetType().Name == "MessageBoxForm");
     }
 
     [Fact]

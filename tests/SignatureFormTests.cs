@@ -43,17 +43,8 @@ public class SignatureFormTests : IDisposable
     // Answers the delete confirmation with the given button once it shows; the timer ticks inside the message box's loop.
     void Delete(DialogResult answer)
     {
-        Timer t = new Timer { Interval = 50 };
-        t.Tick += delegate
-        {
-            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Löschvorgang bestätigen");
-            if (box == null) return;
-            t.Stop();
-            box.DialogResult = answer;
-        };
-        t.Start();
-        Ctl<Button>("btnDelete").PerformClick();
-        t.Dispose();
+        using (MainWindow.WhenShown<Form>(box => box.DialogResult = answer, f => f.Text == "Löschvorgang bestätigen"))
+            Ctl<Button>("btnDelete").PerformClick();
     }
 
     [Fact]
