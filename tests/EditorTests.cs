@@ -2,8 +2,10 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Keyoti.RapidSpell.TX;
+using TXTextControl;
 using PdfSharp.Pdf.IO;
 using WelleNex.KingNotes.PresentationLayer;
 using Xunit;
@@ -97,6 +99,79 @@ public class EditorTests : IDisposable
         Assert.Equal("Brief an Frau Müller" + Environment.NewLine + "Zweite Zeile", File.ReadAllText(In("x.txt")));
         Assert.StartsWith(@"{\rtf1", File.ReadAllText(In("x.doc")));
         using (var pdf = PdfReader.Open(In("x.pdf"), PdfDocumentOpenMode.Import)) Assert.Equal(1, pdf.PageCount);
+    }
+
+    // Typing as the keyboard does: each character (Enter as '\r') and key goes through the editor's window procedure.
+    TextControl Tx { get { return Find<TextControl>(Host); } }
+    static T Find<T>(Control parent) where T : Control
+    {
+        foreach (Control c in parent.Controls) { T found = c as T ?? Find<T>(c); if (found != null) return found; }
+        return null;
+    }
+    void Send(int message, int key)
+    {
+        typeof(RichTextBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Tx, new object[] { Message.Create(Tx.Handle, message, (IntPtr)key, IntPtr.Zero) });
+        Application.DoEvents();
+    }
+    void Type(string text) { foreach (char c in text) Send(0x0102, c == '\n' ? '\r' : c); }
+
+    [Fact]
+    public void SelectAllAndDeleteOverFormattedTextEmptiesTheLetter()
+    {
+        Tx.Focus();
+        Type("Erste Zeile\nZweite");
+        Dw.TextSelectAll();
+        Dw.TextFormatBold(true);
+        Tx.Select(3, 0);
+        Dw.TextSelectAll();
+        Send(0x0100, (int)Keys.Delete);
+        Assert.Equal("", Dc.DocContent);
+        Type("Neu");
+        Assert.Equal("Neu", Dc.DocContent);
+    }
+
+    [Fact]
+    public void TypingAParagraphLongerThanALineKeepsIt()
+    {
+        Tx.Focus();
+        string text = "Ein Satz, der weiter geht. Ein Satz, der weiter geht. Ein Satz, der weiter geht. Ein Satz, der weiter geht.";
+        Type(text);
+        Assert.True(Tx.GetPositionFromCharIndex(text.Length - 1).Y > Tx.GetPositionFromCharIndex(0).Y);
+        Assert.Equal(text, Dc.DocContent);
+    }
+
+    [Fact]
+    public void ASavedLetterReopensInItsFontWithItsLineSpacing()
+    {
+        Tx.Focus();
+        Type("Erste Zeile\nZweite Zeile");
+        int second = Tx.GetPositionFromCharIndex(12).Y;
+        string saved = SavedRtf("brief.rtf");
+        Assert.Contains(@"{\f0\fnil Arial;}", saved);
+        Assert.Contains(@"{\f0\fs18 Erste Zeile\par}", saved);
+        Dw.TextClear();
+        Dw.Load(In("brief.rtf"), ExportType.RTF);
+        Assert.Equal(second, Tx.GetPositionFromCharIndex(12).Y);
+        Assert.Equal(saved, SavedRtf("again.rtf"));
+    }
+
+    [Fact]
+    public void TextAfterAPictureKeepsTheFormatBeforeIt_ThePictureItsRoom()
+    {
+        using (Bitmap picture = new Bitmap(60, 40)) picture.Save(In("bild.png"), System.Drawing.Imaging.ImageFormat.Png);
+        Tx.Focus();
+        Type("Vorher ");
+        Dw.InsertPicture(In("bild.png"));
+        Type(" Nachher");
+        Dw.InsertPicture(In("bild.png"));
+        Dw.InsertText("Vorname", TextType.AddVariable);
+        Type("\nZeile");
+        Dw.Export(In("bild.html"), "", ExportType.Html);
+        string html = File.ReadAllText(In("bild.html"));
+        Assert.Contains("<span style=\"font-family:'Arial';font-size:9pt\"> Nachher</span>", html);
+        Assert.Contains("<span style=\"font-family:'Arial';font-size:9pt\">Vorname</span>", html);
+        // The second line starts below the pictures (40 pixels high) of the first.
+        Assert.True(Tx.GetPositionFromCharIndex(Dc.DocContent.IndexOf("Zeile")).Y >= 40);
     }
 
     [Fact]

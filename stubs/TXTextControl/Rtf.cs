@@ -71,16 +71,16 @@ namespace TXTextControl
                 else if (para.Align == HorizontalAlignment.Right) sb.Append("\\qr");
                 if (para.Indent > 0) sb.Append("\\li").Append(para.Indent);
                 sb.Append(' ');
-                WriteChars(d, pStart, pEnd, table != null, sb, fonts, colors);
+                WriteChars(d, pStart, pEnd, table != null, table == null && nl >= 0, sb, fonts, colors);
                 if (table != null) sb.Append("\\cell\\row");
-                else if (nl >= 0) sb.Append("\\par");
                 sb.Append("\r\n");
                 if (nl < 0) break;
                 pStart = nl + 1;
             }
         }
 
-        static void WriteChars(Doc d, int from, int to, bool inTable, StringBuilder sb, List<string> fonts, List<Color> colors)
+        /// <summary>Writes the paragraph's characters; its \par stands in the group of the paragraph mark's format, which sets the line height.</summary>
+        static void WriteChars(Doc d, int from, int to, bool inTable, bool par, StringBuilder sb, List<string> fonts, List<Color> colors)
         {
             CharFmt open = null;
             List<DocObj> fields = new List<DocObj>();
@@ -112,16 +112,23 @@ namespace TXTextControl
                     continue;
                 }
                 if (c == '\t' && inTable) { Close(sb, ref open); sb.Append("\\cell "); continue; }
-                CharFmt f = d.FmtAt(i);
-                if (open == null || !open.Same(f))
-                {
-                    Close(sb, ref open);
-                    sb.Append('{').Append(Codes(f, fonts, colors)).Append(' ');
-                    open = f;
-                }
+                Open(sb, ref open, d.FmtAt(i), fonts, colors);
                 sb.Append(Escape(c.ToString()));
             }
+            if (par)
+            {
+                Open(sb, ref open, d.FmtAt(to), fonts, colors);
+                sb.Append("\\par");
+            }
             Close(sb, ref open);
+        }
+
+        static void Open(StringBuilder sb, ref CharFmt open, CharFmt f, List<string> fonts, List<Color> colors)
+        {
+            if (open != null && open.Same(f)) return;
+            Close(sb, ref open);
+            sb.Append('{').Append(Codes(f, fonts, colors)).Append(' ');
+            open = f;
         }
 
         static void Close(StringBuilder sb, ref CharFmt open)

@@ -139,7 +139,7 @@ namespace TXTextControl
         {
             get
             {
-                System.Windows.Forms.HorizontalAlignment a = tc.SelectionAlignment;
+                System.Windows.Forms.HorizontalAlignment a = tc.AlignmentAt(tc.SelectedParagraphs()[0]);
                 return a == System.Windows.Forms.HorizontalAlignment.Center ? HorizontalAlignment.Center
                     : a == System.Windows.Forms.HorizontalAlignment.Right ? HorizontalAlignment.Right : HorizontalAlignment.Left;
             }

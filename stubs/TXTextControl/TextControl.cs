@@ -150,12 +150,13 @@ namespace TXTextControl
             lastText = now;
             Shift(p, removed, inserted, null);
             RefreshImages();
-            if (pendingFmt != null && p == pendingPos && inserted > 0)
+            CharFmt typed = inserted == 0 ? null : pendingFmt != null && p == pendingPos ? pendingFmt : AfterPicture(p);
+            if (typed != null)
             {
                 quiet++;
-                try { base.Select(p, inserted); SetFmt(pendingFmt); base.Select(p + inserted, 0); }
+                try { base.Select(p, inserted); SetFmt(typed); base.Select(p + inserted, 0); }
                 finally { quiet--; }
-                pendingFmt = null;
+                if (typed == pendingFmt) pendingFmt = null;
             }
             RaiseChanged();
         }
@@ -228,6 +229,12 @@ namespace TXTextControl
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            TypeAfterLastRun();
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             Keys k = e.KeyCode;
@@ -252,10 +259,14 @@ namespace TXTextControl
             try
             {
                 CharFmt f = null;
+                Span picture = null;
                 if (keepFormat && start < TextLength) { base.Select(start, 1); f = ReadFmt(); }
+                else if ((f = AfterPicture(start)) != null) picture = SpanAt(start - 1, typeof(Image), false);
                 base.Select(start, length);
                 base.SelectedText = text;
                 if (f != null && text.Length > 0) { base.Select(start, text.Length); SetFmt(f); }
+                // At a line's end Mono adds the text to the run before the picture's, whose height then moves on.
+                if (picture != null) SizePlaceholder(picture, (Image)picture.Owner);
                 lastText = base.Text;
                 base.Select(start + text.Length, 0);
             }
@@ -437,10 +448,24 @@ namespace TXTextControl
         internal CharFmt ReadFmt()
         {
             if (SelectionLength == 0 && pendingFmt != null && SelectionStart == pendingPos) return pendingFmt;
-            Font f;
-            try { f = SelectionFont ?? Font; }
-            catch (NullReferenceException) { f = Font; }
-            return ToFmt(f, SelectionColor, SelectionLength > 0 ? SelectionStart : SelectionStart - 1);
+            CharFmt after = SelectionLength == 0 ? AfterPicture(SelectionStart) : null;
+            if (after != null) return after;
+            Font f = Font;
+            Color fore = ForeColor;
+            // Mono's RichTextBox throws here while a deletion over formatted text is still moving its selection.
+            try { f = SelectionFont ?? Font; fore = SelectionColor; }
+            catch (NullReferenceException) { }
+            return ToFmt(f, fore, SelectionLength > 0 ? SelectionStart : SelectionStart - 1);
+        }
+
+        /// <summary>At a position right after a picture: the format of the text before the picture (whose character has the
+        /// picture's height), which text typed or inserted there takes; elsewhere null.</summary>
+        CharFmt AfterPicture(int p)
+        {
+            int i = p;
+            while (i > 0 && SpanAt(i - 1, typeof(Image), false) != null) i--;
+            if (i == p) return null;
+            return i == 0 ? ToFmt(Font, ForeColor, -1) : ReadRuns(i - 1, 1)[0].Fmt;
         }
 
         internal Color BackAt(int i)
@@ -532,6 +557,31 @@ namespace TXTextControl
             catch (Exception) { return null; }
         }
 
+        static readonly FieldInfo CaretField = DocumentField == null ? null : DocumentField.FieldType.GetField("caret", Hidden);
+
+        /// <summary>At a line's end Mono types into the run before the last character's run, which then moves on to the typed
+        /// character (a picture's height, for example): the caret is pointed at the run that holds the character before it.</summary>
+        void TypeAfterLastRun()
+        {
+            try
+            {
+                object doc = DocumentField.GetValue(this), caret = CaretField.GetValue(doc);
+                Type mt = caret.GetType();
+                object line = mt.GetField("line", Hidden).GetValue(caret);
+                int pos = (int)mt.GetField("pos", Hidden).GetValue(caret);
+                if (pos == 0 || pos < ((StringBuilder)line.GetType().GetField("text", Hidden).GetValue(line)).Length) return;
+                for (object tag = line.GetType().GetField("tags", Hidden).GetValue(line); tag != null; tag = tag.GetType().GetProperty("Next", Hidden).GetValue(tag, null))
+                {
+                    int start = (int)tag.GetType().GetProperty("Start", Hidden).GetValue(tag, null), length = (int)tag.GetType().GetProperty("Length", Hidden).GetValue(tag, null);
+                    if (start > pos || start + length - 1 < pos) continue;
+                    mt.GetField("tag", Hidden).SetValue(caret, tag);
+                    CaretField.SetValue(doc, caret);
+                    return;
+                }
+            }
+            catch (Exception) { }
+        }
+
         /// <summary>Applies a change of the character format to the selection, run by run; at a bare caret it waits for typing.</summary>
         internal void Format(Action<CharFmt> change)
         {
@@ -576,6 +626,16 @@ namespace TXTextControl
                 ps = nl + 1;
             }
             return list;
+        }
+
+        /// <summary>The alignment of the paragraph starting at ps, read at its start: on the wrapped lines of the document's first
+        /// paragraph Mono's RichTextBox throws.</summary>
+        internal System.Windows.Forms.HorizontalAlignment AlignmentAt(int ps)
+        {
+            quiet++;
+            int ss = SelectionStart, sl = SelectionLength;
+            try { base.Select(ps, 0); return SelectionAlignment; }
+            finally { base.Select(ss, sl); quiet--; }
         }
 
         internal int ParagraphEnd(int ps)
