@@ -240,6 +240,45 @@ public class CustomerTests : IDisposable
         Assert.Equal("[Firma]", Text.Trim());
     }
 
+    // Dark pixels in the tick cell of the row, as the grid draws it.
+    static int Ink(DataGridView grid, int row)
+    {
+        Rectangle cell = grid.GetCellDisplayRectangle(0, row, false);
+        using (Bitmap bmp = new Bitmap(grid.Width, grid.Height))
+        {
+            grid.DrawToBitmap(bmp, new Rectangle(Point.Empty, grid.Size));
+            int n = 0;
+            for (int x = cell.Left; x < cell.Right; x++)
+                for (int y = cell.Top; y < cell.Bottom; y++)
+                    if (bmp.GetPixel(x, y).GetBrightness() < 0.3) n++;
+            return n;
+        }
+    }
+
+    [Fact]
+    public void SerialLetterPick_ShowsTicksAndAClickUnticks()
+    {
+        using (frmCustomers f = new frmCustomers(PublicCode.GetWelleNexDatabasePath(), true, true))
+        {
+            f.Show();
+            DataGridView grid = C<DataGridView>(f, "kryptonDataGridView1");
+            int[] unticked = Enumerable.Range(0, grid.RowCount).Select(r => Ink(grid, r)).ToArray();
+            Tick(f, "chkSelectAll");
+            Assert.All(Enumerable.Range(0, unticked.Length), r => Assert.True(Ink(grid, r) > unticked[r]));
+
+            // A click on the ticked box of a row that is not the current one: the row is no longer picked.
+            grid.CurrentCell = grid.Rows[1].Cells[0];
+            Rectangle box = grid.GetCellDisplayRectangle(0, 1, false);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, box.X + box.Width / 2, box.Y + box.Height / 2, 0);
+            foreach (string handler in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
+            grid.CurrentCell = grid.Rows[2].Cells[1];
+            Assert.Equal(unticked[1], Ink(grid, 1));
+            C<Button>(f, "btnGetSelection").PerformClick();
+            Assert.Equal(unticked.Length - 1, f.WelleNexCustomerList.Count);
+        }
+    }
+
     [Theory]
     [InlineData(false)]
     [InlineData(true)]

@@ -221,5 +221,30 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class KryptonDataGridViewCheckBoxColumn : DataGridViewCheckBoxColumn
     {
+        public KryptonDataGridViewCheckBoxColumn() { CellTemplate = new CheckBoxCell(); }
+
+        /// <summary>Mono ticks a check-box cell only for a bool value; this cell shows a tick when its value equals TrueValue as text.</summary>
+        class CheckBoxCell : DataGridViewCheckBoxCell
+        {
+            protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates cellState, object value,
+                object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+            {
+                bool own = value != null && !(value is bool) && !EditingCellValueChanged && (paintParts & DataGridViewPaintParts.ContentForeground) != 0;
+                base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, formattedValue, errorText, cellStyle, advancedBorderStyle,
+                    own ? paintParts & ~DataGridViewPaintParts.ContentForeground : paintParts);
+                if (!own) return;
+                CheckBoxRenderer.DrawCheckBox(graphics, new Point(cellBounds.X + (cellBounds.Width - 13) / 2, cellBounds.Y + (cellBounds.Height - 13) / 2),
+                    Ticked(value) ? System.Windows.Forms.VisualStyles.CheckBoxState.CheckedNormal : System.Windows.Forms.VisualStyles.CheckBoxState.UncheckedNormal);
+            }
+
+            /// <summary>Mono toggles from a bool alone: a cell that holds TrueValue counts as ticked, so that a click unticks it.</summary>
+            protected override void OnContentClick(DataGridViewCellEventArgs e)
+            {
+                if (!EditingCellValueChanged && !(Value is bool) && Ticked(Value)) { EditingCellFormattedValue = true; EditingCellValueChanged = true; }
+                base.OnContentClick(e);
+            }
+
+            bool Ticked(object value) { return System.Convert.ToString(value) == System.Convert.ToString(TrueValue); }
+        }
     }
 }
