@@ -152,17 +152,19 @@ namespace WelleNex.KingNotes.BusinessLayer
                     throw new Exception(Error);
                 }
                 string sql = "SELECT Nummer, Firma, Titel, Kontaktperson, Straße, PLZ, Ort, Land, Telefon, Telefax, Telefon1, Telefon2, Email, Homepage, Kommentar, Anrede, UID, Gruppe, SteuerNr, LieferAdresse, Nachname, Vorname, PayConditions FROM Customers WHERE ID = {0}";
-                // main.accdb (invoicing 2014 to 2016) names the table Customer and the phone columns
-                // TelefonFirma, TelefonPrivat and TelefonMobil, and has no PayConditions.
-                if (_ConnectionString.Contains(PublicConst.WELLENEX_DATABASE_new))
-                    sql = "SELECT Nummer, Firma, Titel, Kontaktperson, Straße, PLZ, Ort, Land, TelefonFirma, Telefax, TelefonPrivat, TelefonMobil, Email, Homepage, Kommentar, Anrede, UID, Gruppe, SteuerNr, LieferAdresse, Nachname, Vorname, '' AS PayConditions FROM Customer WHERE ID = {0}";
                 int CustomerKey;
                 // Parsing to int keeps anything but a number out of the formatted WHERE clause.
                 if (!int.TryParse(ClientID, out CustomerKey))
                     throw new Exception("Ungültige Kunden-ID");
                 string SelctQuery = String.Format(sql, CustomerKey);
                 this.LowDA.TableName = "Customers";
-                DataTable Result = this.LowDA.GetDataTable(SelctQuery);
+                DataTable Result;
+                // main.accdb (invoicing 2014 to 2016) names the table Customer and the phone columns
+                // TelefonFirma, TelefonPrivat and TelefonMobil, and has no PayConditions.
+                if (_ConnectionString.Contains(PublicConst.WELLENEX_DATABASE_new))
+                    Result = ParameterQuery.GetDataTable(_ConnectionString, "Customers", "SELECT Nummer, Firma, Titel, Kontaktperson, Straße, PLZ, Ort, Land, TelefonFirma, Telefax, TelefonPrivat, TelefonMobil, Email, Homepage, Kommentar, Anrede, UID, Gruppe, SteuerNr, LieferAdresse, Nachname, Vorname, '' AS PayConditions FROM Customer WHERE ID = ?", CustomerKey);
+                else
+                    Result = this.LowDA.GetDataTable(SelctQuery);
                 if (Result.Rows.Count != 0)
                 {
                     string InternErr = LowDA.ErrorString;

@@ -7,5 +7,6 @@ namespace WelleNex.KingNotes.BusinessLayer
     {
         object GetSingleResult(string QueryString, int ResultType);
         int ExecuteQuery(string QueryString);
+        object GetSingleValue(string QueryString, params object[] Values);
     }
 }

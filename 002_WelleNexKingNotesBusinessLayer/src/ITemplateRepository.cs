@@ -16,6 +16,7 @@ namespace WelleNex.KingNotes.BusinessLayer
         int SaveAndGetLastID(Template aTemplate);
         int Update(Template aTemplate);
         int ExecuteQuery(string QueryString);
+        int ExecuteQuery(string QueryString, params object[] Values);
         int Remove(string id);
         object GetSingleResult(string QueryString, int QueryType);
     }

@@ -24,5 +24,13 @@ namespace WelleNex.KingNotes.BusinessLayer
         {
             return this.SettingRepository.ExecuteQuery(SQLQuery);
         }
+
+        /// <summary>
+        /// The ? placeholders of the query take the values in order.
+        /// </summary>
+        public object GetSingleValue(string QueryString, params object[] Values)
+        {
+            return this.SettingRepository.GetSingleValue(QueryString, Values);
+        }
     }
 }

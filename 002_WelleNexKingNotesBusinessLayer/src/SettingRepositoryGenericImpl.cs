@@ -44,6 +44,23 @@ namespace WelleNex.KingNotes.BusinessLayer
             return this.ExecuteQueryDirect(QueryString);
         }
 
+        /// <summary>
+        /// The ? placeholders take the values in order. Null when there is no row or the query fails;
+        /// the error is only logged.
+        /// </summary>
+        public object GetSingleValue(string QueryString, params object[] Values)
+        {
+            try
+            {
+                return ParameterQuery.GetSingleResult(this._ConnectionString, QueryString, Values);
+            }
+            catch (Exception err)
+            {
+                PublicCode.WriteErrorLog(err.Message, this.ModulName, "GetSingleValue");
+                return null;
+            }
+        }
+
         public string ConnectionString
         {
             set

@@ -46,6 +46,14 @@ namespace WelleNex.KingNotes.BusinessLayer
             return TemplateRepository.ExecuteQuery(QueryString);
         }
 
+        /// <summary>
+        /// The ? placeholders of the statement take the values in order.
+        /// </summary>
+        public int ExecuteQueryDirect(String QueryString, params object[] Values)
+        {
+            return TemplateRepository.ExecuteQuery(QueryString, Values);
+        }
+
         public int DeleteTemplate(string TemplateID)
         {
             return TemplateRepository.Remove(TemplateID);

@@ -94,6 +94,23 @@ namespace WelleNex.KingNotes.BusinessLayer
             return ExecuteQueryDirect(QueryString);
         }
 
+        /// <summary>
+        /// The ? placeholders take the values in order. Returns the affected-row count, or 0 when the
+        /// statement fails; the error is only logged.
+        /// </summary>
+        public int ExecuteQuery(string QueryString, params object[] Values)
+        {
+            try
+            {
+                return ParameterQuery.Execute(_ConnectionString, QueryString, Values);
+            }
+            catch (Exception e)
+            {
+                PublicCode.WriteErrorLog(e.Message, ModulName, "ExecuteQuery");
+                return 0;
+            }
+        }
+
         public int Remove(string id)
         {
             return DeleteTemplate(id);

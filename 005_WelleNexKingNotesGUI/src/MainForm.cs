@@ -204,7 +204,7 @@ namespace WelleNex.KingNotes.GUI
         /// </summary>
         private string CurrentFileName = "";
         private string CurrentDocID = "";
-        private const string PreGetSettingsQuery = "SELECT [Val] FROM Settings WHERE [Section] = '{0}' AND [Key] = '{1}'";
+        private const string PreGetSettingsQuery = "SELECT [Val] FROM Settings WHERE [Section] = ? AND [Key] = ?";
         private const char VariableItemSeparator = '\u0006';
         private const char VariableGroupSeparator = '\u0005';
 
@@ -310,7 +310,7 @@ namespace WelleNex.KingNotes.GUI
 
         private string GetSetting(string Section, string Key)
         {
-            object Value = DatController.SettingMan.GetSingleData(string.Format(PreGetSettingsQuery, Section, Key), 1);
+            object Value = DatController.SettingMan.GetSingleValue(PreGetSettingsQuery, Section, Key);
             return Value == null ? "" : Value.ToString();
         }
 
@@ -984,7 +984,7 @@ namespace WelleNex.KingNotes.GUI
             tmp.FileName = (IsTemplate ? PublicConst.RTF_TEMPLATE_NAME : PublicConst.RTF_TEXTBLOCK_NAME).Replace(".rtf", Result.ToString() + ".rtf");
             string SaveFileName = KingNotesDatabasePath + @"\" + (IsTemplate ? PublicConst.RTF_TEMPLATE_FOLDER : PublicConst.RTF_TEXTBLOCK_FOLDER) + @"\" + tmp.FileName;
             DocController.DocWriter.Save(SaveFileName, "", ExportType.RTF);
-            DatController.TemplateMan.ExecuteQueryDirect(string.Format("UPDATE Templates SET FileName = '{0}' WHERE ID = {1}", tmp.FileName, Result));
+            DatController.TemplateMan.ExecuteQueryDirect("UPDATE Templates SET FileName = ? WHERE ID = ?", tmp.FileName, Result);
             SetDocument(TypeOfTemplate, SaveFileName, tmp.ID, (IsTemplate ? "Vorlage: " : "Textbaustein: ") + Name);
         }
 
