@@ -243,16 +243,26 @@ public class SettingsTests : IDisposable
         Assert.False(File.Exists(Path.Combine(Main.DataPath, "briefdaten_temp.mdb")));
     }
 
+    // The processes whose command line names the program file.
+    static int[] Running(string file)
+    {
+        return Directory.GetDirectories("/proc").Select(d => Path.GetFileName(d)).Where(id => id.All(char.IsDigit))
+            .Where(id => { try { return File.ReadAllText("/proc/" + id + "/cmdline").Contains(file); } catch (IOException) { return false; } })
+            .Select(int.Parse).ToArray();
+    }
+
     [Fact]
-    public void HelpAndRemoteSupport_MissingFileGivesMessage()
+    public void Help_MissingFileGivesMessage_RemoteSupportStartsItsStandIn()
     {
         string message = null;
         Answer(DialogResult.OK, t => message = t);
         Main.Click("btnHelp_Click");
         Assert.Contains(Path.Combine(Application.StartupPath, PublicConst.KINGNOTES_MANUAL_FILE), message);
-        Answer(DialogResult.OK, t => message = t);
         Main.Click("rabLiveSupport_Click");
-        Assert.Contains(Path.Combine(Application.StartupPath, PublicConst.KINGNOTES_REMOTE_SUPPORT_FILE), message);
+        int[] started = null;
+        for (int i = 0; i < 50 && (started == null || started.Length == 0); i++) { System.Threading.Thread.Sleep(100); started = Running(PublicConst.KINGNOTES_REMOTE_SUPPORT_FILE); }
+        foreach (int id in started) System.Diagnostics.Process.GetProcessById(id).Kill();
+        Assert.NotEmpty(started);
     }
 
     [Fact]
