@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using SplashScreenProjekt;
 using WelleNex.KingNotes.BusinessLayer;
 using WelleNex.KingNotes.GUI;
 
@@ -25,6 +26,15 @@ public class MainWindow : IDisposable
         Form = new MainForm();
         Form.Show();
         Application.DoEvents();
+        // MainForm's splash screen fades out on a thread of its own; a dialog that opens meanwhile can hang both threads in
+        // Mono's X11 driver, so the tests begin once it has gone, as a user does.
+        for (int i = 0; i < 500 && SplashOpen(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+    }
+
+    static bool SplashOpen()
+    {
+        try { return Application.OpenForms.OfType<SplashScreen>().Any(); }
+        catch (InvalidOperationException) { return true; }
     }
 
     public string DataPath { get { return Path.Combine(Root, "KingNotes", "Daten"); } }
