@@ -8,9 +8,10 @@ using Xunit;
 
 public class MainFormTests : IDisposable
 {
-    readonly MainWindow Main = new MainWindow();
+    MainWindow main;
+    MainWindow Main { get { return main ?? (main = new MainWindow()); } }
 
-    public void Dispose() { Main.Dispose(); }
+    public void Dispose() { if (main != null) main.Dispose(); }
 
     string SavedRtf()
     {
@@ -22,6 +23,7 @@ public class MainFormTests : IDisposable
     [Fact]
     public void Start_OpensEditorOnLaidOutData()
     {
+        main = new MainWindow(splash: true);
         Panel letter = Main.Get<Panel>("pnlLetter");
         Assert.NotEmpty(letter.Controls);
         Assert.Equal(Main.DataPath.Replace('/', '\\'), Main.Get<string>("KingNotesDatabasePath").Replace('/', '\\'));

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using SplashScreenProjekt;
 using WelleNex.KingNotes.BusinessLayer;
@@ -18,16 +19,24 @@ public class MainWindow : IDisposable
     public readonly string Root = Path.Combine(Path.GetTempPath(), "kn-main-" + Guid.NewGuid().ToString("N"));
     public readonly MainForm Form;
 
-    public MainWindow()
+    /// <param name="splash">With MainForm's splash screen on its thread of its own. While that thread draws, the main thread's
+    /// drawing can corrupt libgdiplus and hang Mono's X11 driver (seen in the thread dumps of hung runs), so the other tests
+    /// start the main window with a splash taken as shown already: SplashScreen.Show then starts no thread.</param>
+    public MainWindow(bool splash = false)
     {
         CopyFolder(Path.Combine(Application.StartupPath, "Daten"), DataPath);
         PublicCode.RefreshSettings("KingNotesNetwork", "Path", Root);
         failure = null;
+        if (!splash)
+        {
+            object shown = FormatterServices.GetUninitializedObject(typeof(SplashScreen));
+            GC.SuppressFinalize(shown);
+            typeof(SplashScreen).GetField("ms_frmSplash", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, shown);
+        }
         Form = new MainForm();
         Form.Show();
         Application.DoEvents();
-        // MainForm's splash screen fades out on a thread of its own; a dialog that opens meanwhile can hang both threads in
-        // Mono's X11 driver, so the tests begin once it has gone, as a user does.
+        // The splash fades out on its thread; the test begins once it has gone, as a user does.
         for (int i = 0; i < 500 && SplashOpen(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
     }
 
