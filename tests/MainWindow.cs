@@ -19,25 +19,28 @@ public class MainWindow : IDisposable
     public readonly string Root = Path.Combine(Path.GetTempPath(), "kn-main-" + Guid.NewGuid().ToString("N"));
     public readonly MainForm Form;
 
-    /// <param name="splash">With MainForm's splash screen on its thread of its own. While that thread draws, the main thread's
-    /// drawing can corrupt libgdiplus and hang Mono's X11 driver (seen in the thread dumps of hung runs), so the other tests
-    /// start the main window with a splash taken as shown already: SplashScreen.Show then starts no thread.</param>
+    /// <param name="splash">With MainForm's splash screen on its thread of its own (see SkipSplash).</param>
     public MainWindow(bool splash = false)
     {
         CopyFolder(Path.Combine(Application.StartupPath, "Daten"), DataPath);
         PublicCode.RefreshSettings("KingNotesNetwork", "Path", Root);
         failure = null;
-        if (!splash)
-        {
-            object shown = FormatterServices.GetUninitializedObject(typeof(SplashScreen));
-            GC.SuppressFinalize(shown);
-            typeof(SplashScreen).GetField("ms_frmSplash", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, shown);
-        }
+        if (!splash) SkipSplash();
         Form = new MainForm();
         Form.Show();
         Application.DoEvents();
         // The splash fades out on its thread; the test begins once it has gone, as a user does.
         for (int i = 0; i < 500 && SplashOpen(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+    }
+
+    /// <summary>The next MainForm that loads starts no splash thread: SplashScreen takes a splash as shown already. While
+    /// that thread draws, the main thread's drawing can corrupt libgdiplus and hang Mono's X11 driver (seen in the thread
+    /// dumps of hung runs).</summary>
+    public static void SkipSplash()
+    {
+        object shown = FormatterServices.GetUninitializedObject(typeof(SplashScreen));
+        GC.SuppressFinalize(shown);
+        typeof(SplashScreen).GetField("ms_frmSplash", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, shown);
     }
 
     static bool SplashOpen()

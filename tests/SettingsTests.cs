@@ -142,6 +142,7 @@ public class SettingsTests : IDisposable
             Ctl<ComboBox>(f, "cboClientList").SelectedIndex = 1;
             Ctl<Button>(f, "btnSetClient").PerformClick();
         });
+        MainWindow.SkipSplash();
         MainForm second = new MainForm();
         try
         {
