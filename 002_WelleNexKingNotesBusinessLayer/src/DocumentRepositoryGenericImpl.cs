@@ -6,7 +6,6 @@ using System.Data;
 // The OleDb types of the data layer's assembly, which System.Data's own would otherwise make ambiguous.
 using OleDbConnection = dal::System.Data.OleDb.OleDbConnection;
 using OleDbCommand = dal::System.Data.OleDb.OleDbCommand;
-using OleDbDataAdapter = dal::System.Data.OleDb.OleDbDataAdapter;
 
 namespace WelleNex.KingNotes.BusinessLayer
 {
@@ -94,7 +93,7 @@ namespace WelleNex.KingNotes.BusinessLayer
                 if (!int.TryParse(DocumentID, out DocumentKey))
                     throw new Exception("EntityNotFoundException");
                 Conn.Open();
-                DataTable Result = GetDataTable(Conn, SELECT_LETTERS + " WHERE ID = ?", DocumentKey);
+                DataTable Result = ParameterQuery.GetDataTable(Conn, "Letters", SELECT_LETTERS + " WHERE ID = ?", DocumentKey);
                 if (Result.Rows.Count == 0)
                     throw new Exception("EntityNotFoundException");
                 aDocument = RowToDocument(Result.Rows[0]);
@@ -142,7 +141,7 @@ namespace WelleNex.KingNotes.BusinessLayer
                     SelectQuery += " ORDER BY " + SortField;
 
                 Conn.Open();
-                Result = GetDataTable(Conn, SelectQuery, Values.ToArray());
+                Result = ParameterQuery.GetDataTable(Conn, "Letters", SelectQuery, Values.ToArray());
             }
             catch (Exception e)
             {
@@ -168,7 +167,7 @@ namespace WelleNex.KingNotes.BusinessLayer
                 Conn.Open();
                 string Insert = "INSERT INTO Letters (CustomerID, CustomerShortData, Subject, Category, Description, FileName, Status, DateAdd, LastUpdate) " +
                                     "VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?)";
-                int Affected = NewCommand(Conn, Insert, CustomerKey(Doc.CustomerID), Doc.CustomerShortData ?? "", Doc.Subject ?? "",
+                int Affected = ParameterQuery.NewCommand(Conn, Insert, CustomerKey(Doc.CustomerID), Doc.CustomerShortData ?? "", Doc.Subject ?? "",
                                             Doc.Category ?? "", Doc.Description ?? "", Doc.FileName ?? "",
                                             String.IsNullOrEmpty(Doc.Status) ? "0" : Doc.Status,
                                             DateOrNow(Doc.DateAdd), DateOrNow(Doc.LastUpdate)).ExecuteNonQuery();
@@ -177,7 +176,7 @@ namespace WelleNex.KingNotes.BusinessLayer
                 Result = Convert.ToInt32(new OleDbCommand("select @@identity", Conn).ExecuteScalar());
 
                 if (_ClientID != 0)
-                    NewCommand(Conn, "INSERT INTO ClientDocs (DocType, DocID, ClientID) VALUES (?, ?, ?)", DOCTYPE_LETTER, Result, _ClientID).ExecuteNonQuery();
+                    ParameterQuery.NewCommand(Conn, "INSERT INTO ClientDocs (DocType, DocID, ClientID) VALUES (?, ?, ?)", DOCTYPE_LETTER, Result, _ClientID).ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -206,7 +205,7 @@ namespace WelleNex.KingNotes.BusinessLayer
                     throw new Exception("EntityNotFoundException");
                 Conn.Open();
                 string UpdateStatement = "UPDATE Letters SET CustomerID = ?, CustomerShortData = ?, Subject = ?, Category = ?, Description = ?, FileName = ?, Status = ?, LastUpdate = ? WHERE ID = ?";
-                Result = NewCommand(Conn, UpdateStatement, CustomerKey(Doc.CustomerID), Doc.CustomerShortData ?? "", Doc.Subject ?? "",
+                Result = ParameterQuery.NewCommand(Conn, UpdateStatement, CustomerKey(Doc.CustomerID), Doc.CustomerShortData ?? "", Doc.Subject ?? "",
                                         Doc.Category ?? "", Doc.Description ?? "", Doc.FileName ?? "", String.IsNullOrEmpty(Doc.Status) ? "0" : Doc.Status,
                                         DateOrNow(Doc.LastUpdate), DocumentKey).ExecuteNonQuery();
             }
@@ -261,9 +260,9 @@ namespace WelleNex.KingNotes.BusinessLayer
                 if (!int.TryParse(DocumentID, out DocumentKey))
                     throw new Exception("EntityNotFoundException");
                 Conn.Open();
-                Result = NewCommand(Conn, "DELETE FROM Letters WHERE ID = ?", DocumentKey).ExecuteNonQuery();
+                Result = ParameterQuery.NewCommand(Conn, "DELETE FROM Letters WHERE ID = ?", DocumentKey).ExecuteNonQuery();
                 if (_ClientID != 0)
-                    NewCommand(Conn, "DELETE FROM ClientDocs WHERE DocType = ? AND DocID = ?", DOCTYPE_LETTER, DocumentKey).ExecuteNonQuery();
+                    ParameterQuery.NewCommand(Conn, "DELETE FROM ClientDocs WHERE DocType = ? AND DocID = ?", DOCTYPE_LETTER, DocumentKey).ExecuteNonQuery();
             }
             catch (Exception e)
             {
@@ -277,24 +276,6 @@ namespace WelleNex.KingNotes.BusinessLayer
         }
 
         #region Helpers
-        /// <summary>
-        /// A command whose ? placeholders take the values in order.
-        /// </summary>
-        private OleDbCommand NewCommand(OleDbConnection Conn, string Sql, params object[] Values)
-        {
-            OleDbCommand Cmd = new OleDbCommand(Sql, Conn);
-            foreach (object Value in Values)
-                Cmd.Parameters.AddWithValue("?", Value);
-            return Cmd;
-        }
-
-        private DataTable GetDataTable(OleDbConnection Conn, string Sql, params object[] Values)
-        {
-            DataSet Result = new DataSet();
-            new OleDbDataAdapter(NewCommand(Conn, Sql, Values)).Fill(Result, "Letters");
-            return Result.Tables["Letters"];
-        }
-
         private Document RowToDocument(DataRow Row)
         {
             return new Document(Row["ID"].ToString(), Row["CustomerID"].ToString(), Row["CustomerShortData"].ToString(),

@@ -9,41 +9,49 @@ using OleDbDataAdapter = dal::System.Data.OleDb.OleDbDataAdapter;
 namespace WelleNex.KingNotes.BusinessLayer
 {
     /// <summary>
-    /// Runs SQL whose ? placeholders take the values in order, on a connection of its own, because
-    /// OleDbDataAccess takes no parameters. Errors go to the caller.
+    /// SQL whose ? placeholders take the values in order, because OleDbDataAccess takes no parameters:
+    /// on the caller's connection, or on a connection of its own that the call opens and closes.
+    /// Errors go to the caller.
     /// </summary>
     internal static class ParameterQuery
     {
-        public static object GetSingleResult(string ConnectionString, string Sql, params object[] Values)
+        public static OleDbCommand NewCommand(OleDbConnection Conn, string Sql, params object[] Values)
         {
-            return Run(ConnectionString, Sql, Values, Cmd => Cmd.ExecuteScalar());
+            OleDbCommand Cmd = new OleDbCommand(Sql, Conn);
+            foreach (object Value in Values)
+                Cmd.Parameters.AddWithValue("?", Value);
+            return Cmd;
         }
 
-        public static int Execute(string ConnectionString, string Sql, params object[] Values)
+        public static DataTable GetDataTable(OleDbConnection Conn, string TableName, string Sql, params object[] Values)
         {
-            return Run(ConnectionString, Sql, Values, Cmd => Cmd.ExecuteNonQuery());
+            DataSet Result = new DataSet();
+            new OleDbDataAdapter(NewCommand(Conn, Sql, Values)).Fill(Result, TableName);
+            return Result.Tables[TableName];
         }
 
         public static DataTable GetDataTable(string ConnectionString, string TableName, string Sql, params object[] Values)
         {
-            return Run(ConnectionString, Sql, Values, Cmd =>
-            {
-                DataSet Result = new DataSet();
-                new OleDbDataAdapter(Cmd).Fill(Result, TableName);
-                return Result.Tables[TableName];
-            });
+            return Run(ConnectionString, Conn => GetDataTable(Conn, TableName, Sql, Values));
         }
 
-        private static T Run<T>(string ConnectionString, string Sql, object[] Values, Func<OleDbCommand, T> Action)
+        public static object GetSingleResult(string ConnectionString, string Sql, params object[] Values)
+        {
+            return Run(ConnectionString, Conn => NewCommand(Conn, Sql, Values).ExecuteScalar());
+        }
+
+        public static int Execute(string ConnectionString, string Sql, params object[] Values)
+        {
+            return Run(ConnectionString, Conn => NewCommand(Conn, Sql, Values).ExecuteNonQuery());
+        }
+
+        private static T Run<T>(string ConnectionString, Func<OleDbConnection, T> Action)
         {
             OleDbConnection Conn = new OleDbConnection(ConnectionString);
             try
             {
-                OleDbCommand Cmd = new OleDbCommand(Sql, Conn);
-                foreach (object Value in Values)
-                    Cmd.Parameters.AddWithValue("?", Value);
                 Conn.Open();
-                return Action(Cmd);
+                return Action(Conn);
             }
             finally
             {
