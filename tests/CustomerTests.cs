@@ -164,13 +164,24 @@ public class CustomerTests : IDisposable
         Assert.Single(Main.Get<List<Customer>>("PreviewCustomers"));
     }
 
-    // Answers Mono's save dialog (a form titled as the dialog) with the file name and its Save button.
+    // Answers Mono's save dialog (a form titled as the dialog) with the file name and its Save button. The dialog opens in
+    // the folder that ~/.mono/mwf_config remembers, or on a Desktop folder when that one is gone, and Save refuses a missing
+    // folder with a message box: the tests' dialogs open in the output folder, and such a message box fails the test.
     static void AnswerSaveDialog(string file)
     {
+        typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
+            .Invoke(null, new object[] { "FileDialog", "LastFolder", Application.StartupPath });
         MainWindow.WhenShown<Form>(box =>
         {
             box.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*")).Text = file;
-            box.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            string refused = null;
+            using (MainWindow.WhenShown<Form>(m =>
+            {
+                refused = (string)m.GetType().GetProperty("UIAMessage", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m);
+                m.Close();
+            }, m => m.GetType().Name == "MessageBoxForm"))
+                box.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            if (refused != null) throw new InvalidOperationException(refused);
         }, f => f.Text == "Exportieren...");
     }
 
