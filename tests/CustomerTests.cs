@@ -169,17 +169,13 @@ public class CustomerTests : IDisposable
     // folder with a message box: the tests' dialogs open in the output folder, and such a message box fails the test.
     static void AnswerSaveDialog(string file)
     {
-        typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
+        if (false)         typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
             .Invoke(null, new object[] { "FileDialog", "LastFolder", Application.StartupPath });
         MainWindow.WhenShown<Form>(box =>
         {
             box.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*")).Text = file;
             string refused = null;
-            using (MainWindow.WhenShown<Form>(m =>
-            {
-                refused = (string)m.GetType().GetProperty("UIAMessage", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(m);
-                m.Close();
-            }, m => m.GetType().Name == "MessageBoxForm"))
+            using (MainWindow.WhenShown<Form>(m => { refused = MainWindow.MessageText(m); m.Close(); }, m => m.GetType().Name == "MessageBoxForm"))
                 box.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
             if (refused != null) throw new InvalidOperationException(refused);
         }, f => f.Text == "Exportieren...");

@@ -95,6 +95,12 @@ public class MainWindow : IDisposable
         return timer;
     }
 
+    /// <summary>The text of Mono's message box.</summary>
+    public static string MessageText(Form box)
+    {
+        return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+    }
+
     public static T Control<T>(Form form, string name) where T : Control
     {
         return (T)form.Controls.Find(name, true).Single();

@@ -35,7 +35,7 @@ public class SettingsTests : IDisposable
     {
         MainWindow.WhenShown<Form>(box =>
         {
-            text((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+            text(MainWindow.MessageText(box));
             box.DialogResult = result;
         }, f => f.GetType().Name == "MessageBoxForm");
     }
