@@ -169,7 +169,7 @@ public class CustomerTests : IDisposable
     // folder with a message box: the tests' dialogs open in the output folder, and such a message box fails the test.
     static void AnswerSaveDialog(string file)
     {
-        if (false)         typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
+        typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue")
             .Invoke(null, new object[] { "FileDialog", "LastFolder", Application.StartupPath });
         MainWindow.WhenShown<Form>(box =>
         {
