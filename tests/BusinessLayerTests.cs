@@ -235,8 +235,11 @@ public class BusinessLayerTests : IDisposable
         SaveLetter("Nach der Sicherung");
         File.Delete(Path.Combine(Data, "Vorlagen", "Alt", "Vorlage1.rtf"));
         File.WriteAllText(Path.Combine(Data, "Briefe", "Brief1.rtf"), "geändert");
+        // The archive is restored under a name of the user's choosing.
+        string renamed = Path.Combine(backupDir, "Sicherung vom Mai.zip");
+        File.Move(zip, renamed);
         BackupData recovery = new BackupData("KingNotes");
-        recovery.ZIPFileName = zip;
+        recovery.ZIPFileName = renamed;
         recovery.LocalDestinationPath = Data;
         recovery.LocalElement = elements;
         Assert.True(man.RecoverZip(recovery), man.ErrorString);

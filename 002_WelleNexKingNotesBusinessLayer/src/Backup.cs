@@ -517,6 +517,7 @@ namespace WelleNex.KingNotes.BusinessLayer
 					Directory.CreateDirectory(LocalPath);
 
 				// Entpacken der internen Datei _Lokal.Zip
+				string tExtractedPath = null;
 				for (int i = 0; i < TempZip.Entries.Count; i++)
 				{
 					// Matches by suffix, so "_Lokal.zip" or "_Netzwerk.zip" is extracted from the
@@ -524,7 +525,8 @@ namespace WelleNex.KingNotes.BusinessLayer
 					if (TempZip.Entries[i].FileName.EndsWith("_" + Extension + ".zip"))
 					{
 						string tZipResultPath = TempZip.Entries[i].FileName;
-						TempZip.Entries.Extract(tZipResultPath, CombineWithinFolder(LocalPath, tZipResultPath));
+						tExtractedPath = CombineWithinFolder(LocalPath, tZipResultPath);
+						TempZip.Entries.Extract(tZipResultPath, tExtractedPath);
 					}
 				}
 				TempZip.Close();
@@ -534,6 +536,8 @@ namespace WelleNex.KingNotes.BusinessLayer
 				tZipSourcePath = tZipSourcePath.Substring(0, tZipSourcePath.Length - 4) + "_" + Extension + ".zip";
 
 				tZipSourcePath = Path.Combine(LocalPath, tZipSourcePath);
+				if (tExtractedPath != null)
+					tZipSourcePath = tExtractedPath;
 
 				// Entpacken des Doppelzips
 				TempZip.Open(tZipSourcePath);
