@@ -56,6 +56,7 @@ public class EditorTests : IDisposable
         Assert.Contains(@"\qc", after);
         Assert.True(state.Bold);
         Assert.True(state.Center);
+        Assert.Equal("16", state.FontSize);
     }
 
     [Fact]

@@ -298,7 +298,7 @@ namespace WelleNex.KingNotes.PresentationLayer
         {
             // DocumentID is 1-based, so ID n selects the n-th control added. The switch is skipped
             // when the ID is 0 or larger than the number of controls.
-            if (TextControlCollection.Count > 0 && TextControlCollection.Count <= DocMan.DocumentID) TxtControl = TextControlCollection[DocMan.DocumentID - 1];
+            if (DocMan.DocumentID > 0 && DocMan.DocumentID <= TextControlCollection.Count) TxtControl = TextControlCollection[DocMan.DocumentID - 1];
         }
         private void Init()
         {
@@ -307,7 +307,7 @@ namespace WelleNex.KingNotes.PresentationLayer
             TxtFormatState = new TextFormatState("Arial", 9.ToString()); 
             _DocManager = new DocumentManager();
             _DocManager.TextState = TxtFormatState;
-            // A single total pages field is created once here and reused by AddPageNum.
+            // A total pages field is created here. AddPageNum creates a new one for each insertion.
             TotalPages = new TXTextControl.TextField();
         }
 
@@ -346,7 +346,9 @@ namespace WelleNex.KingNotes.PresentationLayer
         void TxtControlChanged(object sender, EventArgs e)
         {
             TxtControl.Focus();
-            if (TotalPages != null) TotalPages.Text = TxtControl.Pages.ToString();
+            // Each header or footer holds its own total pages field, and all of them are updated.
+            foreach (TXTextControl.HeaderFooter HeadFoot in TxtControl.HeadersAndFooters)
+                foreach (TXTextControl.TextField Field in HeadFoot.TextFields) Field.Text = TxtControl.Pages.ToString();
             // The page count is updated even while IgnoreEvent is set. Only the ribbon refresh is
             // skipped.
             if (IgnoreEvent == true) return;
@@ -392,7 +394,7 @@ namespace WelleNex.KingNotes.PresentationLayer
             // When the selection mixes fonts or sizes, an empty string tells the ribbon there is
             // no single value.
             if (TxtControl.Selection.IsCommonValueSelected(TXTextControl.Selection.Attribute.FontName)) TxtFormatState.FontName = TxtControl.Selection.FontName; else TxtFormatState.FontName = "";
-            if (TxtControl.Selection.IsCommonValueSelected(TXTextControl.Selection.Attribute.FontSize)) TxtFormatState.FontSize = TxtControl.Selection.FontSize.ToString(); else TxtFormatState.FontSize = "";
+            if (TxtControl.Selection.IsCommonValueSelected(TXTextControl.Selection.Attribute.FontSize)) TxtFormatState.FontSize = (TxtControl.Selection.FontSize / 20).ToString(); else TxtFormatState.FontSize = "";
             //------------------
             // setzen des PageNumber-Flag, wenn im Headerfooter ein Feld gefunden wird
             // wird für das einstellen des Ribbons verwendet, für die Headertools
@@ -1181,8 +1183,10 @@ namespace WelleNex.KingNotes.PresentationLayer
             TxtControl.Focus();
             CurrentHeadFoot.Selection.Start = 7;
             TxtControl.Focus();
-            // The same TotalPages field instance is added every time. Its text is the page count
-            // at insertion and is refreshed on each Changed event in TxtControlChanged.
+            // A new TotalPages field instance is added every time. Its text is the page count
+            // at insertion and is refreshed, with the other headers' and footers' fields, on each
+            // Changed event in TxtControlChanged.
+            TotalPages = new TXTextControl.TextField();
             CurrentHeadFoot.TextFields.Add(TotalPages);
             TotalPages.Text = TxtControl.Pages.ToString();
             TotalPages.ShowActivated = true;

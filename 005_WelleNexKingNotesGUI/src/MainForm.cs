@@ -670,9 +670,7 @@ namespace WelleNex.KingNotes.GUI
             btnInsertBullets.Pressed = State.Bullets;
             btnTextSelectAll.Pressed = State.SelectAll;
             cboTextFormatFontName.Text = State.FontName;
-            // The state holds the size in twips, the combo box in points.
-            int FontSize;
-            cboTextFormatFontSize.Text = Int32.TryParse(State.FontSize, out FontSize) ? (FontSize / 20).ToString() : "";
+            cboTextFormatFontSize.Text = State.FontSize;
             btnPageNum.Enabled = State.PageNumActive;
         }
 

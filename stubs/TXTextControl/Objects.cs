@@ -503,13 +503,15 @@ namespace TXTextControl
         public void Activate() { Main.ActivateHeadFoot(this, true); }
     }
 
-    public class HeaderFooterCollection
+    public class HeaderFooterCollection : IEnumerable
     {
         readonly TextControl tc;
         internal readonly List<HeaderFooter> Items = new List<HeaderFooter>();
         internal HeaderFooterCollection(TextControl tc) { this.tc = tc; }
 
         public int Count { get { return Items.Count; } }
+
+        public IEnumerator GetEnumerator() { return Items.GetEnumerator(); }
 
         public void Add(HeaderFooterType type)
         {
