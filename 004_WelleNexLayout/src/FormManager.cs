@@ -146,7 +146,7 @@ namespace WelleNex.Layout
                 }
                
                 Size size = new Size(width, height);
-                Rectangle bounds = Screen.GetBounds(ApplicationForm.Bounds);
+                Rectangle bounds = Screen.GetBounds(new Rectangle(point, size));
 
                 FormLocation = point;
                 FormSize = size;
@@ -154,12 +154,12 @@ namespace WelleNex.Layout
                 int FormRightX = point.X + size.Width;
                 int FormButtomY = point.Y + size.Height;
 
-                // A rectangle past the screen's width or height, or starting at a negative
-                // coordinate, reverts all four values to the current ones and rewrites them.
+                // A rectangle past the screen's right or bottom edge, or starting before its left
+                // or top edge, reverts all four values to the current ones and rewrites them.
                 // Example: Left 1500 plus Width 600 gives a right edge of 2100 on a 1920-wide
                 // screen, so it is dropped.
-                if ((((FormRightX > bounds.Width) || (FormButtomY > bounds.Height))
-                    || (point.X < 0)) || (point.Y < 0))
+                if ((((FormRightX > bounds.Right) || (FormButtomY > bounds.Bottom))
+                    || (point.X < bounds.Left)) || (point.Y < bounds.Top))
                 {
                     FormLocation.X = ApplicationForm.Location.X;
                     FormLocation.Y = ApplicationForm.Location.Y;
