@@ -15,12 +15,12 @@ public class LayoutTests : IDisposable
 
     public void Dispose() { Directory.Delete(Dir, true); }
 
-    /// <summary>A left click on a column header: the grid sorts by the column (descending on the second click) and raises the event.</summary>
+    /// <summary>A click on a column header: a left click sorts by the column (descending on the second click), and each raises the event.</summary>
     class Grid : KryptonDataGridView
     {
-        public void ClickHeader(int col)
+        public void ClickHeader(int col, MouseButtons button = MouseButtons.Left)
         {
-            OnColumnHeaderMouseClick(new DataGridViewCellMouseEventArgs(col, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
+            OnColumnHeaderMouseClick(new DataGridViewCellMouseEventArgs(col, -1, 5, 5, new MouseEventArgs(button, 1, 5, 5, 0)));
         }
 
         public int[] Order() { return new[] { Columns[0].DisplayIndex, Columns[1].DisplayIndex, Columns[2].DisplayIndex }; }
@@ -63,6 +63,9 @@ public class LayoutTests : IDisposable
             Assert.NotEqual(new[] { 0, 1, 2 }, order);
             grid.ClickHeader(1);
             grid.ClickHeader(1);
+            // The right click that opens the column menu leaves the sort alone; a widened column keeps its weight.
+            grid.ClickHeader(2, MouseButtons.Right);
+            grid.Columns[0].FillWeight = 150;
             lm.SaveLayoutValues(true);
         }
         Assert.Contains("[frmLayout.kryptonDataGridView1]", File.ReadAllText(ini));
@@ -73,6 +76,7 @@ public class LayoutTests : IDisposable
             LayoutManager lm = Open(form, grid, ini);
             Assert.Equal(new Point(50, 60), form.Location);
             Assert.Equal(order, grid.Order());
+            Assert.Equal(150, grid.Columns[0].FillWeight);
             Assert.Equal("[Ort] DESC", lm.GetSQLOrderBy());
         }
     }

@@ -155,11 +155,14 @@ namespace WelleNex.Layout
         //************************************************************************************
         private void ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            // Any button counts, including the right click that opens the menu.
-            SortColumnName = ApplicationGrid.Columns[e.ColumnIndex].DataPropertyName;
-            // SortGlyphDirection is a SortOrder, whose values 0 to 2 match the Generic.SortBy
-            // indexes.
-            SortDirection = (int)ApplicationGrid.Columns[e.ColumnIndex].HeaderCell.SortGlyphDirection;
+            // Only the left button sorts the grid; the right click just opens the menu.
+            if (e.Button == MouseButtons.Left)
+            {
+                SortColumnName = ApplicationGrid.Columns[e.ColumnIndex].DataPropertyName;
+                // SortGlyphDirection is a SortOrder, whose values 0 to 2 match the Generic.SortBy
+                // indexes.
+                SortDirection = (int)ApplicationGrid.Columns[e.ColumnIndex].HeaderCell.SortGlyphDirection;
+            }
 
             if(EnableContextMenu == true)
             {
@@ -347,8 +350,8 @@ namespace WelleNex.Layout
         //************************************************************************************
         private Boolean CheckFillWeight(double FillWeight)
         {
-            // Inclusive 0 to 100; the even split from the menu always stays inside it.
-            return (FillWeight >= 0 && FillWeight <= 100);
+            // Above 0 and up to the largest weight a column accepts.
+            return (FillWeight > 0 && FillWeight <= ushort.MaxValue);
         }
         //************************************************************************************
         //************************************************************************************
@@ -401,8 +404,9 @@ namespace WelleNex.Layout
 
             // Read-only names are disabled by key, so each must match a header text that has an
             // item.
-            for (int i=0;i< ContextMenuNotCheckableItem.Length;i++)
-                GridContextMenu.Items[ContextMenuNotCheckableItem[i]].Enabled = false;
+            if (ContextMenuNotCheckableItem != null)
+                for (int i=0;i< ContextMenuNotCheckableItem.Length;i++)
+                    GridContextMenu.Items[ContextMenuNotCheckableItem[i]].Enabled = false;
         }
         //************************************************************************************
         //************************************************************************************
