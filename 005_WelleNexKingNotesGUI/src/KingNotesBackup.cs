@@ -82,7 +82,7 @@ namespace WelleNex.KingNotes.GUI
                 {
                     // ProgressControlsData reads this field when it reports success, so it must be
                     // set before any progress report.
-                    KingNotesNetworkPath = kingNotesNetworkPath + "\\KingNotes\\Daten";
+                    KingNotesNetworkPath = string.IsNullOrEmpty(kingNotesNetworkPath) ? "" : kingNotesNetworkPath + "\\KingNotes\\Daten";
                     
                     string tmpErrString = "";
 
@@ -200,7 +200,7 @@ namespace WelleNex.KingNotes.GUI
 
             String strDbPath = string.Format(sourcePathDbFile, Application.StartupPath);
             // Unlike CreateBackup, "Daten" is not appended here because the template adds it.
-            KingNotesNetworkPath = kingNotesNetworkPath + "\\KingNotes";
+            KingNotesNetworkPath = string.IsNullOrEmpty(kingNotesNetworkPath) ? "" : kingNotesNetworkPath + "\\KingNotes";
 
             // Only databases that exist are listed. If none do, the user gets the "no database
             // found" message.
