@@ -181,7 +181,10 @@ namespace WelleNex.KingNotes.GUI
             // Outside selection-only mode, unsaved edits are offered for saving first. Returning
             // false from LastCheck means the user cancelled.
             if (SelectedID == 0) return;
+            object selectedValue = cboClientList.SelectedValue;
             if (!LastCheck()) return;
+            cboClientList.SelectedValue = selectedValue;
+            SelectedID = cboClientList.SelectedIndex;
           }
           
           int currClientData = SelectedID;
@@ -197,6 +200,7 @@ namespace WelleNex.KingNotes.GUI
             _SelectedClientID = Convert.ToInt32(cboClientList.SelectedValue);
             _SelectedClientName = cboClientList.Text;
           }
+          this.DialogResult = DialogResult.OK;
         }
 
         private void cboClientList_SelectedIndexChanged(object sender, EventArgs e)
@@ -627,7 +631,7 @@ namespace WelleNex.KingNotes.GUI
           // btnSetClient
           // 
           this.btnSetClient.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-          this.btnSetClient.DialogResult = DialogResult.OK;
+          this.btnSetClient.DialogResult = DialogResult.None;
           this.btnSetClient.Location = new Point(334, 389);
           this.btnSetClient.Name = "btnSetClient";
           this.btnSetClient.Size = new Size(274, 40);
