@@ -160,6 +160,7 @@ namespace WelleNex.KingNotes.GUI
                         _NetworkPath = txtNetworkPath.Text;
                         return true;
                     }
+                    return false;
                 }
             }
             else
@@ -266,7 +267,7 @@ namespace WelleNex.KingNotes.GUI
 
         /// <summary>
         /// Copies the files of LocalOrder into NetworkOrder and overwrites any file of the same
-        /// name. It then recurses into each subfolder. Exceptions are logged here and are not
+        /// name. It then recurses into each subfolder. Exceptions are logged here and then
         /// passed on to the caller.
         /// </summary>
         private void CopyContent(string LocalOrder, string NetworkOrder)
@@ -293,6 +294,7 @@ namespace WelleNex.KingNotes.GUI
             catch (Exception e)
             {
                 PublicCode.WriteErrorLog(e.Message, ModulName, "CopyContent");
+                throw;
             }
         }
         
