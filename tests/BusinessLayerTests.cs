@@ -1,4 +1,4 @@
-// Business layer (issue 3): each job through DataController and its managers, as the forms call them, on a copy of the
+// Business layer: each job through DataController and its managers, as the forms call them, on a copy of the
 // Daten folder that Daten.targets lays out beside the test program (and the "WelleNex 2015" invoicing stand-in beside it).
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Customers and output (issue 8): address blocks through frmCustomers/frmDistributors, variables and preview, serial letter,
+// Customers and output: address blocks through frmCustomers/frmDistributors, variables and preview, serial letter,
 // export; then the filter rules. The old variant (main.mdb) is laid out as "WelleNex <next year>", found before "WelleNex 2015".
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Letters, templates and text blocks (issue 7): new, save, save as, open, copy, delete and insert through MainForm's
+// Letters, templates and text blocks: new, save, save as, open, copy, delete and insert through MainForm's
 // handlers and the dialogs they open, on a copy of the laid-out Daten folder.
 using System;
 using System.IO;

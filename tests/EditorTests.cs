@@ -1,4 +1,4 @@
-// Editor (issue 5): DocumentController and its DocWriter as the main window uses them, on a shown form (under xvfb).
+// Editor: DocumentController and its DocWriter as the main window uses them, on a shown form (under xvfb).
 using System;
 using System.Drawing;
 using System.IO;

@@ -1,4 +1,4 @@
-// E-mail (issue 9): the settings dialog and its connection test, the open letter sent as PDF attachment and as HTML text,
+// E-mail: the settings dialog and its connection test, the open letter sent as PDF attachment and as HTML text,
 // serial mail to the customers picked in frmCustomers, the mail program mode, and frmSetMail's field checks; each against
 // an SmtpListener on 127.0.0.1. The [Mail] keys of the test folder's settings.ini are restored after each test.
 using System;

@@ -1,4 +1,4 @@
-// Start and editing (issue 6): the main window opens on the laid-out data with the editor in pnlLetter, and the ribbon's
+// Start and editing: the main window opens on the laid-out data with the editor in pnlLetter, and the ribbon's
 // editing buttons act on the letter.
 using System;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Settings, clients, backup and recovery, help, exit (issue 10): each job from its MainForm handler and the dialog it opens.
+// Settings, clients, backup and recovery, help, exit: each job from its MainForm handler and the dialog it opens.
 using System;
 using System.IO;
 using System.Linq;

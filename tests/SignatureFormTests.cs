@@ -1,4 +1,4 @@
-// Signatures (issue 9): frmSignatures adds, changes and deletes a signature through its own buttons, on a copy of the
+// Signatures: frmSignatures adds, changes and deletes a signature through its own buttons, on a copy of the
 // Daten folder that Daten.targets lays out beside the test program.
 using System;
 using System.IO;
