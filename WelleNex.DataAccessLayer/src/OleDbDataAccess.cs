@@ -183,8 +183,7 @@ namespace WelleNex.DataAccessLayer
                 int Affected = Cmd.ExecuteNonQuery();  
                 if (Affected < 1)
                     throw new GenericDalException("Einfügen der Zeile gescheitert.", Query);
-                string Q = "select @@identity";
-                Cmd.CommandText = Q;
+                Cmd.CommandText = "select @@identity";
                 return (int)Cmd.ExecuteScalar();
             }
             catch (Exception E)
@@ -208,8 +207,7 @@ namespace WelleNex.DataAccessLayer
                 int Affected = CmdTrans.ExecuteNonQuery();
                 if (Affected < 1)
                     throw new GenericDalException("Einfügen der Zeile gescheitert.", Query);
-                string Q = "select @@identity";
-                CmdTrans.CommandText = Q;
+                CmdTrans.CommandText = "select @@identity";
                 return (int)CmdTrans.ExecuteScalar();
             }
             catch (Exception E)
@@ -373,9 +371,7 @@ namespace WelleNex.DataAccessLayer
 
         public override string ToString()
         {
-            string result = "";
-
-            result = "Betroffene Abfrage:\n" + QueryCode + "\n\n";
+            string result = "Betroffene Abfrage:\n" + QueryCode + "\n\n";
             result += base.ToString();
 
             return result;

@@ -85,16 +85,16 @@ namespace WelleNex.Layout
             {
                 // A saved maximized state is honored only for forms with a maximize box and a
                 // non-tool-window border. Otherwise it is forced off.
-                Boolean foo = (ApplicationForm.MaximizeBox == true) && ((ApplicationForm.FormBorderStyle == FormBorderStyle.Fixed3D) || (ApplicationForm.FormBorderStyle == FormBorderStyle.FixedDialog) || (ApplicationForm.FormBorderStyle == FormBorderStyle.FixedSingle) || (ApplicationForm.FormBorderStyle == FormBorderStyle.Sizable));
+                Boolean canMaximize = (ApplicationForm.MaximizeBox == true) && ((ApplicationForm.FormBorderStyle == FormBorderStyle.Fixed3D) || (ApplicationForm.FormBorderStyle == FormBorderStyle.FixedDialog) || (ApplicationForm.FormBorderStyle == FormBorderStyle.FixedSingle) || (ApplicationForm.FormBorderStyle == FormBorderStyle.Sizable));
                 
-                if (foo == true)
+                if (canMaximize == true)
                 {
-                    string str_Width = Generic.GetIniValue(IniSectionFormName,"MaximizedSize");
+                    string maximizedSizeValue = Generic.GetIniValue(IniSectionFormName,"MaximizedSize");
 
                     // Boolean.TryParse writes false into the field on failure, so an unreadable
                     // value clears the maximized state.
-                    if (string.IsNullOrEmpty(str_Width) == false)
-                        Boolean.TryParse(str_Width, out this.FormMaximizedSize);
+                    if (string.IsNullOrEmpty(maximizedSizeValue) == false)
+                        Boolean.TryParse(maximizedSizeValue, out this.FormMaximizedSize);
                 }
                 else
                 {
@@ -119,25 +119,25 @@ namespace WelleNex.Layout
                     height = this.ValidityIntCheck(height, "Height");
                 }
 
-                // flag4 turns false when the saved size breaks a non-zero MaximumSize or
+                // sizeWithinLimits turns false when the saved size breaks a non-zero MaximumSize or
                 // MinimumSize; a zero size means no limit. Example: with MinimumSize 400x300, a
                 // saved 350x500 falls back to the current size, which is then written back.
-                Boolean flag4 = true;
+                Boolean sizeWithinLimits = true;
                 if (ApplicationForm.MaximumSize != new Size(0, 0))
                 {
                     if ((width > ApplicationForm.MaximumSize.Width) || (height > ApplicationForm.MaximumSize.Height))
                     {
-                        flag4 = false;
+                        sizeWithinLimits = false;
                     }
                 }
                 if (ApplicationForm.MinimumSize != new Size(0, 0))
                 {
                     if ((width < ApplicationForm.MinimumSize.Width) || (height < ApplicationForm.MinimumSize.Height))
                     {
-                        flag4 = false;
+                        sizeWithinLimits = false;
                     }
                 }
-                if (flag4 == false)
+                if (sizeWithinLimits == false)
                 {
                     width = ApplicationForm.Size.Width;
                     height = ApplicationForm.Size.Height;
@@ -152,13 +152,13 @@ namespace WelleNex.Layout
                 FormSize = size;
                
                 int FormRightX = point.X + size.Width;
-                int FormButtomY = point.Y + size.Height;
+                int FormBottomY = point.Y + size.Height;
 
                 // A rectangle past the screen's right or bottom edge, or starting before its left
                 // or top edge, reverts all four values to the current ones and rewrites them.
                 // Example: Left 1500 plus Width 600 gives a right edge of 2100 on a 1920-wide
                 // screen, so it is dropped.
-                if ((((FormRightX > bounds.Right) || (FormButtomY > bounds.Bottom))
+                if ((((FormRightX > bounds.Right) || (FormBottomY > bounds.Bottom))
                     || (point.X < bounds.Left)) || (point.Y < bounds.Top))
                 {
                     FormLocation.X = ApplicationForm.Location.X;
@@ -181,18 +181,17 @@ namespace WelleNex.Layout
         private int ValidityIntCheck(int CheckInt, string IniKey)
         {
             // Lettura del valore della key del file di ini
-            string str_Width = "";
             // The default is returned for a missing key or a non-integer value; TryParse leaves 0
             // on failure, hence the copy.
             int firstValue = CheckInt;
 
-            str_Width = Generic.GetIniValue(IniSectionFormName,IniKey);
-            if (string.IsNullOrEmpty(str_Width) == false)
+            string iniValue = Generic.GetIniValue(IniSectionFormName,IniKey);
+            if (string.IsNullOrEmpty(iniValue) == false)
             {
-                int num4 = 0;
+                int parsedValue = 0;
 
-                if (Int32.TryParse(str_Width, out num4) == true)
-                    CheckInt = num4;
+                if (Int32.TryParse(iniValue, out parsedValue) == true)
+                    CheckInt = parsedValue;
                 else
                     CheckInt = firstValue;
             }

@@ -30,9 +30,8 @@ namespace WelleNex.Layout
         {
             try
             {
-                StringBuilder tmp = new StringBuilder(255);
-                int i = WritePrivateProfileString(Section, Key, Value, INI_FILE_PATH);
-                return tmp.ToString().Trim(); 
+                WritePrivateProfileString(Section, Key, Value, INI_FILE_PATH);
+                return ""; 
             }
             catch { return ""; }
         }
@@ -45,7 +44,7 @@ namespace WelleNex.Layout
                 StringBuilder tmp = new StringBuilder(255);
                 // Reads at most 254 characters plus the terminator. A missing key gives the empty
                 // default, and the result is trimmed.
-                int i = GetPrivateProfileString(Section, Key, "", tmp, 255, INI_FILE_PATH);
+                GetPrivateProfileString(Section, Key, "", tmp, 255, INI_FILE_PATH);
                 return tmp.ToString().Trim(); 
             }
             catch { return ""; }

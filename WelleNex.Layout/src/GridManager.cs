@@ -69,7 +69,7 @@ namespace WelleNex.Layout
 
             if(string.IsNullOrEmpty(sortInfo) == false)
             {
-                 Boolean foo = true; // se torna false solo se non passo il controllo dell'if
+                 Boolean isValid = true; // se torna false solo se non passo il controllo dell'if
                  string[] SortColumnDirection = sortInfo.Split(SUB_DELIMITER_CHAR);
 
                 // A two-part value whose name matches no visible column is neither applied nor
@@ -78,27 +78,27 @@ namespace WelleNex.Layout
                 {
                     if (DataPropertyNameExist(SortColumnDirection[0]) == true)
                     {
-                        int foo2 = -1;
+                        int direction = -1;
 
                         // TryParse leaves 0 on failure, so a non-numeric direction is taken as 0,
                         // no direction.
-                        Int32.TryParse(SortColumnDirection[1], out foo2);
+                        Int32.TryParse(SortColumnDirection[1], out direction);
                         // Direction must index Generic.SortBy: 0, 1 or 2.
-                        if (foo2 > -1 && foo2 < 3)
+                        if (direction > -1 && direction < 3)
                         {
                             SortColumnName = SortColumnDirection[0];
-                            SortDirection = System.Convert.ToInt32(foo2);
+                            SortDirection = direction;
                             DefaultSortInfoString = GetSortInfoString();
                         }
                         else
-                            foo = false;
+                            isValid = false;
                     }
                 }
                 else
-                    foo = false;
+                    isValid = false;
 
                 // Malformed values are blanked so they are not parsed again next start.
-                if(foo == false)
+                if(isValid == false)
                     Generic.WriteIniValue(IniSectionGridName, "SortInfo", "");
             }
         }
@@ -106,7 +106,7 @@ namespace WelleNex.Layout
         //************************************************************************************
         private Boolean DataPropertyNameExist(string IniValue)
         {
-            Boolean foo = false;
+            Boolean found = false;
 
             // Only visible columns count. At construction this is the designer visibility, since
             // saved columns are applied later in SetGrid.
@@ -116,12 +116,12 @@ namespace WelleNex.Layout
                 {
                     if (ApplicationGrid.Columns[i].DataPropertyName == IniValue)
                     {
-                        foo = true;
+                        found = true;
                         break;
                     }
                 }
             }
-            return foo;
+            return found;
         }
         //************************************************************************************
         //************************************************************************************
@@ -144,12 +144,12 @@ namespace WelleNex.Layout
         //************************************************************************************
         private String GetSortInfoString()
         {
-            String foo = "";
+            String sortInfo = "";
             
             if(string.IsNullOrEmpty(SortColumnName) == false)
-                foo = SortColumnName + SUB_DELIMITER_CHAR + SortDirection;
+                sortInfo = SortColumnName + SUB_DELIMITER_CHAR + SortDirection;
 
-            return foo;
+            return sortInfo;
         }
         //************************************************************************************
         //************************************************************************************
@@ -181,7 +181,7 @@ namespace WelleNex.Layout
 
             if(string.IsNullOrEmpty(columnsInfo) == false)
             {
-                Boolean foo = true; // se torna false solo se non passo il controllo dell'if
+                Boolean isValid = true; // se torna false solo se non passo il controllo dell'if
                 // recupero numero di colonne visualizzate in gridview
                 String[] ColumnInfoString = columnsInfo.Split(MAIN_DELIMITER_CHAR);
 
@@ -192,9 +192,9 @@ namespace WelleNex.Layout
                 if (columnsCount <= ApplicationGrid.Columns.Count)
                 {
                     int k = 0;
-                    int[] foo_ColumnIndex = new int[columnsCount];
-                    float[] foo_FillWeight = new float[columnsCount];
-                    int[] foo_DisplayIndex = new int[columnsCount];
+                    int[] columnIndexes = new int[columnsCount];
+                    float[] fillWeights = new float[columnsCount];
+                    int[] displayIndexes = new int[columnsCount];
                     
                     for (int i = 0; i < columnsCount; i++)
                     {
@@ -212,29 +212,29 @@ namespace WelleNex.Layout
 
                         if(ColumnInfo.Length == 3)
                         {
-                            int foo_Column = -1;
+                            int columnIndex = -1;
                             // A non-numeric index parses as 0 and so points at column 0.
-                            Int32.TryParse(ColumnInfo[0], out foo_Column);
+                            Int32.TryParse(ColumnInfo[0], out columnIndex);
                             
-                            if(CheckColumnIndex(foo_Column) == true)
+                            if(CheckColumnIndex(columnIndex) == true)
                             {
-                                float foo_Width = -1;
+                                float fillWeight = -1;
                                 // Parsed with the current culture, as GetColumnsInfoString formats
                                 // it, so the round trip holds under one culture.
-                                float.TryParse(ColumnInfo[1], out foo_Width);
+                                float.TryParse(ColumnInfo[1], out fillWeight);
 
-                                if(CheckFillWeight(foo_Width) == true)
+                                if(CheckFillWeight(fillWeight) == true)
                                 {              
-                                    int foo_Position = -1;
-                                    Int32.TryParse(ColumnInfo[2], out foo_Position);
+                                    int displayIndex = -1;
+                                    Int32.TryParse(ColumnInfo[2], out displayIndex);
                                     
                                     // A display position has the same valid range as a column
                                     // index.
-                                    if(CheckColumnIndex(foo_Position) == true)
+                                    if(CheckColumnIndex(displayIndex) == true)
                                     {
-                                        foo_ColumnIndex[k] = foo_Column;
-                                        foo_FillWeight[k] = foo_Width;
-                                        foo_DisplayIndex[k] = foo_Position;
+                                        columnIndexes[k] = columnIndex;
+                                        fillWeights[k] = fillWeight;
+                                        displayIndexes[k] = displayIndex;
                                         ++k;
                                     }
                                     else
@@ -251,11 +251,11 @@ namespace WelleNex.Layout
                     }
                     // Any bad entry breaks the loop early and leaves k short, rejecting the whole
                     // value rather than applying part of it.
-                    foo = (k == columnsCount);
+                    isValid = (k == columnsCount);
 
-                    if(foo == true)
+                    if(isValid == true)
                     {
-                        // se l'if quì (foo) è registrato allora posso andare a settare la
+                        // se l'if quì (isValid) è registrato allora posso andare a settare la
                         // grivdview
 
                         // imposto la colonne a visualizzata se presente dei limitazioni (readonlyfield)
@@ -285,19 +285,19 @@ namespace WelleNex.Layout
                         int[] order = new int[columnsCount];
                         for (int i = 0; i < columnsCount; i++)
                             order[i] = i;
-                        Array.Sort((int[])foo_DisplayIndex.Clone(), order);
+                        Array.Sort((int[])displayIndexes.Clone(), order);
                         foreach (int i in order)
                         {
-                            ApplicationGrid.Columns[foo_ColumnIndex[i]].Visible = true;
-                            ApplicationGrid.Columns[foo_ColumnIndex[i]].FillWeight = foo_FillWeight[i];
-                            ApplicationGrid.Columns[foo_ColumnIndex[i]].DisplayIndex = foo_DisplayIndex[i];
+                            ApplicationGrid.Columns[columnIndexes[i]].Visible = true;
+                            ApplicationGrid.Columns[columnIndexes[i]].FillWeight = fillWeights[i];
+                            ApplicationGrid.Columns[columnIndexes[i]].DisplayIndex = displayIndexes[i];
                             // Mono puts the column behind one of lower index already at that
                             // position; moving that one two places on puts the column in place.
-                            if (ApplicationGrid.Columns[foo_ColumnIndex[i]].DisplayIndex != foo_DisplayIndex[i])
+                            if (ApplicationGrid.Columns[columnIndexes[i]].DisplayIndex != displayIndexes[i])
                                 for (int x = 0; x < ApplicationGrid.Columns.Count; x++)
-                                    if (x != foo_ColumnIndex[i] && ApplicationGrid.Columns[x].DisplayIndex == foo_DisplayIndex[i])
+                                    if (x != columnIndexes[i] && ApplicationGrid.Columns[x].DisplayIndex == displayIndexes[i])
                                     {
-                                        ApplicationGrid.Columns[x].DisplayIndex = foo_DisplayIndex[i] + 2;
+                                        ApplicationGrid.Columns[x].DisplayIndex = displayIndexes[i] + 2;
                                         break;
                                     }
                         }
@@ -306,9 +306,9 @@ namespace WelleNex.Layout
                     }
                 }
                 else
-                    foo = false;
+                    isValid = false;
 
-                if(foo == false)
+                if(isValid == false)
                     Generic.WriteIniValue(IniSectionGridName, "ColumnsInfo", "");
             }
 
@@ -327,10 +327,10 @@ namespace WelleNex.Layout
         //************************************************************************************
         public string GetSQLOrderBy()
         {
-            String foo = "";
+            String orderBy = "";
             if(string.IsNullOrEmpty(SortColumnName) == false)
-                foo = string.Format(Generic.SQL_TEMPLATE_SORT_BY, SortColumnName.Replace("]", "]]"),Generic.SortBy[SortDirection]);
-            return foo;
+                orderBy = string.Format(Generic.SQL_TEMPLATE_SORT_BY, SortColumnName.Replace("]", "]]"),Generic.SortBy[SortDirection]);
+            return orderBy;
         }
         //************************************************************************************
         //************************************************************************************
@@ -367,12 +367,12 @@ namespace WelleNex.Layout
             }
 
 
-            String foo = actualColumnsVisible.ToString();
+            String columnsInfo = actualColumnsVisible.ToString();
             // Drops the trailing '|'.
-            if (foo.Length > 0)
-                foo = foo.Substring(0, foo.Length - 1);
+            if (columnsInfo.Length > 0)
+                columnsInfo = columnsInfo.Substring(0, columnsInfo.Length - 1);
 
-            return foo;
+            return columnsInfo;
         }
         //************************************************************************************
         //************************************************************************************
@@ -386,19 +386,19 @@ namespace WelleNex.Layout
             {
                 String itemName = ApplicationGrid.Columns[i].HeaderText;
 
-                Boolean foo = true;
+                Boolean addItem = true;
                 if(ContextMenuNotVisibleItem != null)
                 {
                     for (int j = 0; j < ContextMenuNotVisibleItem.Length;j++)
                     {
                         if(ContextMenuNotVisibleItem[j] == itemName)
                         {
-                            foo = false;
+                            addItem = false;
                             break;
                         }
                     }
                 }
-                if(foo == true)
+                if(addItem == true)
                     GridContextMenu.Items.Add(new ToolStripMenuItem(itemName, null, ManageSelectedGridFields, itemName));
             }
 
@@ -456,12 +456,12 @@ namespace WelleNex.Layout
             if (numColVisibile > 0)
             {
                 // Integer division: 3 visible columns get 33 each, 7 get 14.
-                int grandezza = 100 / numColVisibile;
+                int fillWeight = 100 / numColVisibile;
 
                 for (int i = 0; i < ApplicationGrid.Columns.Count; i++)
                 {
                     if (ApplicationGrid.Columns[i].Visible == true)
-                        ApplicationGrid.Columns[i].FillWeight = grandezza;
+                        ApplicationGrid.Columns[i].FillWeight = fillWeight;
                 }
             }
         }
