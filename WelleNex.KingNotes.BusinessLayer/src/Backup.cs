@@ -195,14 +195,14 @@ namespace WelleNex.KingNotes.BusinessLayer
 		/// <summary>
 		/// Trennt den Endung ".zip" ab und fügt den neuen Dateinamen an
 		/// </summary>
-		/// <param name="GeneralNetworkPath">Dateipfad + Dateiname +.zip</param>
+		/// <param name="GeneralPath">Dateipfad + Dateiname +.zip</param>
 		/// <returns>Dateipfad + Dateiname + "_Lokal.zip"</returns>
-		private string BuildLocalName(string GeneralNetworkPath)
+		private string BuildLocalName(string GeneralPath)
 		{
 			// Same four-character rule as BuildNetworkName; "C:\B\K.zip" becomes
 			// "C:\B\K_Lokal.zip". RecoverZip and CheckInternalZips find the inner archive by this
 			// suffix, so both names must change together.
-			return GeneralNetworkPath.Insert((GeneralNetworkPath.Length - 4), "_Lokal");
+			return GeneralPath.Insert((GeneralPath.Length - 4), "_Lokal");
 		}
 		#endregion
 
@@ -223,8 +223,7 @@ namespace WelleNex.KingNotes.BusinessLayer
 			{
 				string sZipFile = Path.Combine(BackData.LocalDestinationPath, BackData.ZIPFileName);
 
-				C1ZipFile ZipResultFile = null;
-				ZipResultFile = new C1ZipFile();
+				C1ZipFile ZipResultFile = new C1ZipFile();
 				ZipResultFile.Progress += new ZipProgressEventHandler(ZipProgress);
 				// LocalElement must not be null, because AddEntries reads its Count without a null
 				// check.
@@ -237,7 +236,6 @@ namespace WelleNex.KingNotes.BusinessLayer
 				// for it.
 				if (BackData.NetworkSourcePath != "")
 				{
-					ZipResultFile = null;
 					ZipResultFile = new C1ZipFile();
 					ZipResultFile.Progress += new ZipProgressEventHandler(ZipProgress);
 
@@ -789,8 +787,7 @@ namespace WelleNex.KingNotes.BusinessLayer
 			try
 			{
 				// Erwartet String - Array(2)
-				string[] TempData = new string[2];
-				TempData = (string[])ThreadData;
+				string[] TempData = (string[])ThreadData;
 
 				JRO.JetEngine JroE = new JRO.JetEngineClass();
 				// JRO compacts into a new file; the destination must not already exist.
@@ -822,12 +819,12 @@ namespace WelleNex.KingNotes.BusinessLayer
 		{
 			try
 			{
-				StringBuilder temp = new StringBuilder(255);
+				StringBuilder sb = new StringBuilder(255);
 				// The buffer size 255 caps values at 254 characters; longer values come back
 				// truncated. A missing key yields the empty default.
-				int i = GetPrivateProfileString(Section, Key, "", temp, 255, IniFile);
+				GetPrivateProfileString(Section, Key, "", sb, 255, IniFile);
 
-				return temp.ToString().Trim();
+				return sb.ToString().Trim();
 			}
 			catch
 			{
@@ -857,10 +854,10 @@ namespace WelleNex.KingNotes.BusinessLayer
 				#region DataReading
 				// Datenbank - Connection
 				LowDA.ConnString = ConnectionString;
-				string sTest = LowDA.OpenConnection();
-				if (sTest.Length != 0)
+				string sError = LowDA.OpenConnection();
+				if (sError.Length != 0)
 				{
-					throw new Exception(sTest);
+					throw new Exception(sError);
 				}
 
 				// Default - Sortierung lesen
@@ -911,10 +908,10 @@ namespace WelleNex.KingNotes.BusinessLayer
 				#region DataUpdate
 				// Datenbank - Connection
 				LowDA.ConnString = ConnectionString;
-				string sTest = LowDA.OpenConnection();
-				if (sTest.Length != 0)
+				string sError = LowDA.OpenConnection();
+				if (sError.Length != 0)
 				{
-					throw new Exception(sTest);
+					throw new Exception(sError);
 				}
 
 				// Default - Sortierung aktuellisieren

@@ -104,8 +104,7 @@ namespace WelleNex.KingNotes.BusinessLayer
 		/// <returns>Datatable</returns>
 		public System.Data.DataTable GetClientList(string SortField)
 		{
-			System.Data.DataTable Result = ClientRepository.AllData(SortField);
-			return Result;
+			return ClientRepository.AllData(SortField);
 		}
 
 		/// <summary>
@@ -115,8 +114,7 @@ namespace WelleNex.KingNotes.BusinessLayer
 		/// <returns>Client</returns>
 		public Client GetClientByID(string ClientID)
 		{
-			Client Result = ClientRepository.GetById(ClientID);
-			return Result;
+			return ClientRepository.GetById(ClientID);
 		}
 
 		/// <summary>

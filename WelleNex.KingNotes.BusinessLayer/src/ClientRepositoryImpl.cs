@@ -117,10 +117,10 @@ namespace WelleNex.KingNotes.BusinessLayer
 				#region DB ACCESS
 				// Kundendatenbankverbindung holen
 				LowDA.ConnString = _ConnectionString;
-				string sTest = LowDA.OpenConnection();
-				if (sTest.Length != 0)
+				string sError = LowDA.OpenConnection();
+				if (sError.Length != 0)
 				{
-					throw new Exception(sTest);
+					throw new Exception(sError);
 				}
 
 				// Mandantentabelle öffnen - alle Mandanten
@@ -130,10 +130,10 @@ namespace WelleNex.KingNotes.BusinessLayer
 
 				if (ClientTable.Rows.Count != 0)
 				{
-					sTest = LowDA.ErrorString;
-					if (sTest.Length != 0)
+					sError = LowDA.ErrorString;
+					if (sError.Length != 0)
 					{
-						throw new Exception(sTest);
+						throw new Exception(sError);
 					}
 					result = new Client(
 					ClientTable.Rows[0].ItemArray[0].ToString(),
@@ -174,10 +174,10 @@ namespace WelleNex.KingNotes.BusinessLayer
 				#region DB ACCESS
 				// Kundendatenbankverbindung holen
 				LowDA.ConnString = _ConnectionString;
-				string sTest = LowDA.OpenConnection();
-				if (sTest.Length != 0)
+				string sError = LowDA.OpenConnection();
+				if (sError.Length != 0)
 				{
-					throw new Exception(sTest);
+					throw new Exception(sError);
 				}
 
 				// Mandantentabelle öffnen - alle Mandanten
@@ -224,10 +224,10 @@ namespace WelleNex.KingNotes.BusinessLayer
 				#region DATA Write
 				// Kundendatenbankverbindung holen
 				LowDA.ConnString = _ConnectionString;
-				string sTest = LowDA.OpenConnection();
-				if (sTest.Length != 0)
+				string sError = LowDA.OpenConnection();
+				if (sError.Length != 0)
 				{
-					throw new Exception(sTest);
+					throw new Exception(sError);
 				}
 
 				// Query ausführen
@@ -294,10 +294,10 @@ namespace WelleNex.KingNotes.BusinessLayer
 				// Connen
 				LowDA.ConnString = _ConnectionString;
 				{
-					string sTest = LowDA.OpenConnection();
-					if (sTest.Length != 0)
+					string sError = LowDA.OpenConnection();
+					if (sError.Length != 0)
 					{
-						throw new Exception(sTest);
+						throw new Exception(sError);
 					}
 				}
 
@@ -342,10 +342,10 @@ namespace WelleNex.KingNotes.BusinessLayer
 				// Connen
 				LowDA.ConnString = _ConnectionString;
 				{
-					string sTest = LowDA.OpenConnection();
-					if (sTest.Length != 0)
+					string sError = LowDA.OpenConnection();
+					if (sError.Length != 0)
 					{
-						throw new Exception(sTest);
+						throw new Exception(sError);
 					}
 				}
 
@@ -388,10 +388,10 @@ namespace WelleNex.KingNotes.BusinessLayer
 				// Connen
 				LowDA.ConnString = _ConnectionString;
 				{
-					string sTest = LowDA.OpenConnection();
-					if (sTest.Length != 0)
+					string sError = LowDA.OpenConnection();
+					if (sError.Length != 0)
 					{
-						throw new Exception(sTest);
+						throw new Exception(sError);
 					}
 				}
 
@@ -429,10 +429,10 @@ namespace WelleNex.KingNotes.BusinessLayer
 				// Connen
 				LowDA.ConnString = _ConnectionString;
 				{
-					string sTest = LowDA.OpenConnection();
-					if (sTest.Length != 0)
+					string sError = LowDA.OpenConnection();
+					if (sError.Length != 0)
 					{
-						throw new Exception(sTest);
+						throw new Exception(sError);
 					}
 				}
 
@@ -471,10 +471,10 @@ namespace WelleNex.KingNotes.BusinessLayer
 				// Connen
 				LowDA.ConnString = _ConnectionString;
 				{
-					string sTest = LowDA.OpenConnection();
-					if (sTest.Length != 0)
+					string sError = LowDA.OpenConnection();
+					if (sError.Length != 0)
 					{
-						throw new Exception(sTest);
+						throw new Exception(sError);
 					}
 				}
 

@@ -16,8 +16,7 @@ namespace WelleNex.KingNotes.BusinessLayer
 
         public DataTable GetAllCustomers(string SortField, string Filter)
         {
-            DataTable dtCustomers = this.CustomerRepository.AllData(SortField, Filter);
-            return dtCustomers;
+            return this.CustomerRepository.AllData(SortField, Filter);
         }
 
         public DataTable ExecuteQuery(string SQLQuery)
@@ -27,8 +26,7 @@ namespace WelleNex.KingNotes.BusinessLayer
 
         public Customer GetCustomerByID(string CustomerID)
         {
-            Customer currentCust = this.CustomerRepository.GetById(CustomerID);
-            return currentCust;
+            return this.CustomerRepository.GetById(CustomerID);
         }
 
         /// <summary>
@@ -37,13 +35,11 @@ namespace WelleNex.KingNotes.BusinessLayer
         /// </summary>
         public string GetCustomerDataBlock(string CustomerID)
         {
-            string strDatablock;
             Customer currentCust = this.CustomerRepository.GetById(CustomerID);
-            strDatablock = currentCust.Firma + "\n" +
+            return currentCust.Firma + "\n" +
                             currentCust.Straße + "\n" +
                             currentCust.PLZ + " " + currentCust.Ort + "\n" +
                             currentCust.Land;
-            return strDatablock;
         }
     }
 

@@ -136,12 +136,12 @@ namespace WelleNex.KingNotes.BusinessLayer
         /// Returns an empty Customer when the ID has no match or any step fails. Only a null or
         /// empty ID throws to the caller.
         /// </summary>
-        private Customer GetCustomerByID(string ClientID)
+        private Customer GetCustomerByID(string CustomerID)
         {
-            if (String.IsNullOrEmpty(ClientID))
+            if (String.IsNullOrEmpty(CustomerID))
                 throw new ArgumentException();
 
-            Customer aClient = new Customer();
+            Customer aCustomer = new Customer();
             try
             {
                 this.LowDA.ConnString = _ConnectionString;
@@ -154,9 +154,9 @@ namespace WelleNex.KingNotes.BusinessLayer
                 string sql = "SELECT Nummer, Firma, Titel, Kontaktperson, Straße, PLZ, Ort, Land, Telefon, Telefax, Telefon1, Telefon2, Email, Homepage, Kommentar, Anrede, UID, Gruppe, SteuerNr, LieferAdresse, Nachname, Vorname, PayConditions FROM Customers WHERE ID = {0}";
                 int CustomerKey;
                 // Parsing to int keeps anything but a number out of the formatted WHERE clause.
-                if (!int.TryParse(ClientID, out CustomerKey))
+                if (!int.TryParse(CustomerID, out CustomerKey))
                     throw new Exception("Ungültige Kunden-ID");
-                string SelctQuery = String.Format(sql, CustomerKey);
+                string SelectQuery = String.Format(sql, CustomerKey);
                 this.LowDA.TableName = "Customers";
                 DataTable Result;
                 // main.accdb (invoicing 2014 to 2016) names the table Customer and the phone columns
@@ -164,7 +164,7 @@ namespace WelleNex.KingNotes.BusinessLayer
                 if (_ConnectionString.Contains(PublicConst.WELLENEX_DATABASE_new))
                     Result = ParameterQuery.GetDataTable(_ConnectionString, "Customers", "SELECT Nummer, Firma, Titel, Kontaktperson, Straße, PLZ, Ort, Land, TelefonFirma, Telefax, TelefonPrivat, TelefonMobil, Email, Homepage, Kommentar, Anrede, UID, Gruppe, SteuerNr, LieferAdresse, Nachname, Vorname, '' AS PayConditions FROM Customer WHERE ID = ?", CustomerKey);
                 else
-                    Result = this.LowDA.GetDataTable(SelctQuery);
+                    Result = this.LowDA.GetDataTable(SelectQuery);
                 if (Result.Rows.Count != 0)
                 {
                     string InternErr = LowDA.ErrorString;
@@ -172,7 +172,7 @@ namespace WelleNex.KingNotes.BusinessLayer
                     {
                         // The ItemArray indexes follow the column order of the SELECT above, so
                         // both must change together.
-                        aClient = new Customer(ClientID, 
+                        aCustomer = new Customer(CustomerID, 
                                                 Result.Rows[0].ItemArray[0].ToString(), 
                                                 Result.Rows[0].ItemArray[1].ToString(), 
                                                 Result.Rows[0].ItemArray[2].ToString(), 
@@ -212,7 +212,7 @@ namespace WelleNex.KingNotes.BusinessLayer
             {
                 LowDA.CloseConnection();
             }
-            return aClient;
+            return aCustomer;
         }
 
 

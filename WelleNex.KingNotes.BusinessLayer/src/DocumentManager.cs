@@ -28,8 +28,7 @@ namespace WelleNex.KingNotes.BusinessLayer
 
         public DataTable GetDocumentList(String SortField, String Filter)
         {
-            DataTable dt = DocumentRepository.AllData(SortField, Filter);
-            return dt;
+            return DocumentRepository.AllData(SortField, Filter);
         }
 
         public Document GetDocumentByID(string DocumentID)

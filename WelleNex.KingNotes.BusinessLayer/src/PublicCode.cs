@@ -37,15 +37,15 @@ namespace WelleNex.KingNotes.BusinessLayer
             DateTime dt = DateTime.Now;
             // One year ahead so a newer install is found before the year change.
             dt = dt.AddYears(1);
-            int iCurrentYear = dt.Year;
+            int iStartYear = dt.Year;
             int iFirstYear = 2008;
-            string strWelleNexLastestPath = Path.Combine(Path.GetDirectoryName(Application.StartupPath), WelleNexFileVersion);
+            string strWelleNexPathFormat = Path.Combine(Path.GetDirectoryName(Application.StartupPath), WelleNexFileVersion);
             // Strict > means 2008 itself is never tried: for 2025 the years 2026 down to 2009 are
             // checked.
-            for (int iYear = iCurrentYear; iYear > iFirstYear; iYear--)
+            for (int iYear = iStartYear; iYear > iFirstYear; iYear--)
             {
-                string strTemp = string.Format(strWelleNexLastestPath, iYear.ToString());
-                if (Directory.Exists(strTemp) == true) return strTemp;
+                string strYearPath = string.Format(strWelleNexPathFormat, iYear.ToString());
+                if (Directory.Exists(strYearPath) == true) return strYearPath;
             }
             return @"C:\WelleNex GmbH\WelleNex 2015\";
         }
@@ -117,8 +117,8 @@ namespace WelleNex.KingNotes.BusinessLayer
         /// </summary>
         public static void WriteErrorLog(string Message, string Modul, string Function)
         {
-            string strTemp;
-            strTemp = String.Format("{0} | {1} | {2} | {3} | {4}", Application.ProductVersion ,
+            string strLogLine;
+            strLogLine = String.Format("{0} | {1} | {2} | {3} | {4}", Application.ProductVersion ,
                     DateTime.Now.ToString(), Message, Modul, Function);
             string LogFile = PublicCode.LogFilePath + @"\" + PublicCode.LogFileName;
             try
@@ -126,14 +126,14 @@ namespace WelleNex.KingNotes.BusinessLayer
                 // The folder is created whenever the file is missing; CreateDirectory does nothing
                 // if it already exists.
                 if (File.Exists(LogFile) == false) Directory.CreateDirectory(LogFilePath);
-                File.AppendAllText(LogFile, strTemp + Environment.NewLine);
+                File.AppendAllText(LogFile, strLogLine + Environment.NewLine);
             }
             catch (Exception err)
             {
                 string strTitle = "Error Manager";
                 string strMsg = "Achtung, in die log datei konnte nicht gespeichert werden: ";
-                string strConntact = "Bitte kontaktieren Sie unser Support.";
-                MessageBox.Show(strMsg + err.Message + strConntact, strTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                string strContact = "Bitte kontaktieren Sie unser Support.";
+                MessageBox.Show(strMsg + err.Message + strContact, strTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -174,7 +174,7 @@ namespace WelleNex.KingNotes.BusinessLayer
                 // Values longer than 254 characters come back cut off, because the buffer holds
                 // 255 including the terminator.
                 StringBuilder sb = new StringBuilder(255);
-                int i = GetPrivateProfileString(Section, Key, "", sb, 255, IniPath);
+                GetPrivateProfileString(Section, Key, "", sb, 255, IniPath);
                 return sb.ToString().Trim();
             }
             catch
@@ -192,7 +192,7 @@ namespace WelleNex.KingNotes.BusinessLayer
             try
             {                
                 StringBuilder sb = new StringBuilder(255);
-                int i = GetPrivateProfileString(Section, Key, "", sb, 255, sIniPath);
+                GetPrivateProfileString(Section, Key, "", sb, 255, sIniPath);
                 return sb.ToString().Trim();
             }
             catch
@@ -233,8 +233,7 @@ namespace WelleNex.KingNotes.BusinessLayer
                 WebResponse myWebResponse = newRequest.GetResponse();
                 receiveStream = myWebResponse.GetResponseStream();
                 sr = new StreamReader(receiveStream);
-                string strSource = sr.ReadToEnd();
-                return strSource;
+                return sr.ReadToEnd();
             }
             catch
             {

@@ -21,20 +21,17 @@ namespace WelleNex.KingNotes.BusinessLayer
         /// </summary>
         public List<Signature> GetAllSignatures(string SortField)
         {
-            List<Signature> listSignatures = this.SignatureRepository.ListAll(SortField);
-            return listSignatures;
+            return this.SignatureRepository.ListAll(SortField);
         }
 
         public DataTable GetSignatureList(string SortField)
         {
-            DataTable dtSignatures = this.SignatureRepository.AllData(SortField);
-            return dtSignatures;
+            return this.SignatureRepository.AllData(SortField);
         }
 
         public Signature GetSignatureByID(string SignatureID)
         {
-            Signature currentSign = this.SignatureRepository.GetById(SignatureID);
-            return currentSign;
+            return this.SignatureRepository.GetById(SignatureID);
         }
 
         public int ExecuteQueryDirect(string SQLQuery)

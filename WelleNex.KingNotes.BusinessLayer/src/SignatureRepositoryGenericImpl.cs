@@ -182,8 +182,8 @@ namespace WelleNex.KingNotes.BusinessLayer
                 string Result = this.LowDA.OpenConnection();
                 if (Result.Length > 0) throw new Exception(Result);
                 string strSQL = "INSERT INTO Signatures (Category, Title, Content) VALUES ('{0}', '{1}', '{2}')";
-                string strTemp = string.Format(strSQL, this.CleanString(Sign.Category), this.CleanString(Sign.Name), this.CleanString(Sign.Content));
-                int iResult = this.LowDA.InsertData(strTemp);
+                string strQuery = string.Format(strSQL, this.CleanString(Sign.Category), this.CleanString(Sign.Name), this.CleanString(Sign.Content));
+                int iResult = this.LowDA.InsertData(strQuery);
                 if (iResult == 0) throw new GenericBusException("Fehler beim speichern der Signatur");
                 return iResult;
             }
@@ -208,8 +208,8 @@ namespace WelleNex.KingNotes.BusinessLayer
                 string strSQL = "UPDATE Signatures SET Title = '{0}', Category = '{1}', Content = '{2}' WHERE ID = {3}";
                 // Title is filled from Sign.Name; the order of the format arguments must match the
                 // placeholders {0}..{3}.
-                string strTemp = string.Format(strSQL, this.CleanString(Sign.Name), this.CleanString(Sign.Category), this.CleanString(Sign.Content), Convert.ToInt32(Sign.ID));
-                iResult = this.LowDA.UpdateData(strTemp);
+                string strQuery = string.Format(strSQL, this.CleanString(Sign.Name), this.CleanString(Sign.Category), this.CleanString(Sign.Content), Convert.ToInt32(Sign.ID));
+                iResult = this.LowDA.UpdateData(strQuery);
             }
             catch (Exception err)
             {
@@ -305,8 +305,7 @@ namespace WelleNex.KingNotes.BusinessLayer
         private string CleanString(string Text)
         {
             if (string.IsNullOrEmpty(Text) == true) return "";
-            string strResult = Text.Replace("'", "''");
-            return strResult;
+            return Text.Replace("'", "''");
         }
     }
 }

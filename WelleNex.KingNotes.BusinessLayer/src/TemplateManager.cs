@@ -20,20 +20,17 @@ namespace WelleNex.KingNotes.BusinessLayer
 
         public List<Template> GetAllTemplates(TemplateType DocType, String SortField, String Filter)
         {
-            List<Template> Result = TemplateRepository.ListAll((int)DocType, SortField, Filter);
-            return Result;
+            return TemplateRepository.ListAll((int)DocType, SortField, Filter);
         }
 
         public DataTable GetTemplateList(TemplateType DocType, String SortField, String Filter)
         {
-            DataTable dt = TemplateRepository.AllData((int)DocType, SortField, Filter);
-            return dt;
+            return TemplateRepository.AllData((int)DocType, SortField, Filter);
         }
 
         public Template GetTemplateByID(string TemplateID)
         {
-            Template aTemplate = TemplateRepository.GetById(TemplateID);
-            return aTemplate;
+            return TemplateRepository.GetById(TemplateID);
         }
 
         public int UpdateTemplate(Template aTemplate)

@@ -237,7 +237,7 @@ namespace WelleNex.KingNotes.BusinessLayer
         /// FileName is not written back, so an update cannot move the stored template file. Returns
         /// 0 on any failure.
         /// </summary>
-        public int UpdateTemplate(Template Temp)
+        public int UpdateTemplate(Template Templ)
         {
             int Result = 0;
             try
@@ -248,15 +248,15 @@ namespace WelleNex.KingNotes.BusinessLayer
                     throw new Exception(Error);
 
                 int TemplateKey;
-                if (!int.TryParse(Convert.ToString(Temp.ID), out TemplateKey))
+                if (!int.TryParse(Templ.ID, out TemplateKey))
                     throw new Exception("EntityNotFoundException");
                 // Name is bracketed here, as in the INSERT.
                 string sqlStatement = "UPDATE Templates SET [Name] = '{0}', Category = '{1}', Description = '{2}', DocType = {3} WHERE ID = {4}";
                 String UpdateStatement = String.Format(sqlStatement, 
-                                                        CleanString(Temp.Name),
-                                                        CleanString(Temp.Category),
-                                                        CleanString(Temp.Description),
-                                                        Temp.DocType.ToString(),
+                                                        CleanString(Templ.Name),
+                                                        CleanString(Templ.Category),
+                                                        CleanString(Templ.Description),
+                                                        Templ.DocType.ToString(),
                                                         TemplateKey);
                 Result = LowDA.UpdateData(UpdateStatement);
             }
