@@ -61,10 +61,9 @@ namespace WelleNex.KingNotes.GUI
         {
             try
             {
-                string stmp = "";
-                stmp = LayMan.GetSQLOrderBy();
+                string OrderBy = LayMan.GetSQLOrderBy();
 
-                return stmp;
+                return OrderBy;
             }
             catch (Exception ex)
             {

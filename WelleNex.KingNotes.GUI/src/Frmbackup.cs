@@ -143,13 +143,13 @@ namespace WelleNex.KingNotes.GUI
 
         private void btnChooseBackupPath_Click(object sender, EventArgs e)
         {
-            string str = ShowFolderDialog(txtBackupPath.Text);
-            if (!string.IsNullOrEmpty(str))
+            string SelectedPath = ShowFolderDialog(txtBackupPath.Text);
+            if (!string.IsNullOrEmpty(SelectedPath))
             {
-                txtBackupPath.Text = str;
+                txtBackupPath.Text = SelectedPath;
                 // The same "Backup" entry is the start folder of the recovery file dialog, so both
                 // tasks open where the last backup went.
-                BackMan.WriteDefaultOrder(str, "Backup");
+                BackMan.WriteDefaultOrder(SelectedPath, "Backup");
             }
         }
 

@@ -265,36 +265,36 @@ namespace WelleNex.KingNotes.GUI
 
             // Checked once after the loop. An error from any database turns the whole run into an
             // error report, even if others succeeded.
-            string tmpErrString = BackupMan.ErrorString;
+            string ResultMessage = BackupMan.ErrorString;
 
-            if (tmpErrString == "")
+            if (ResultMessage == "")
             {
                 BackupForm.ManageControls(true, false, false);
 
                 if (optSuccessDb.Count > 0)
                 {
-                    tmpErrString = "Folgende Datenbanken wurden optimiert:" + System.Environment.NewLine;
+                    ResultMessage = "Folgende Datenbanken wurden optimiert:" + System.Environment.NewLine;
 
                     for (int i = 0; i < optSuccessDb.Count; i++)
                     {
-                        tmpErrString += System.Environment.NewLine + "-> " + optSuccessDb[i];
+                        ResultMessage += System.Environment.NewLine + "-> " + optSuccessDb[i];
                     }
 
-                    ProgressControlsData(ApplicationTask.Optimize, TaskState.FinishedWithSuccess, tmpErrString);
+                    ProgressControlsData(ApplicationTask.Optimize, TaskState.FinishedWithSuccess, ResultMessage);
                 }
                 else
                 {
-                    tmpErrString = "Es wurde keine Datenbank gefunden!" + System.Environment.NewLine +
+                    ResultMessage = "Es wurde keine Datenbank gefunden!" + System.Environment.NewLine +
                         System.Environment.NewLine + "Überprüfen Sie bitte die Datenbanken";
 
-                    ProgressControlsData(ApplicationTask.Optimize, TaskState.FinishedWithError, tmpErrString);
+                    ProgressControlsData(ApplicationTask.Optimize, TaskState.FinishedWithError, ResultMessage);
                 }
              
             }
             else
             {
                 BackupForm.ManageControls(true, false, false);
-                ProgressControlsData(ApplicationTask.Optimize, TaskState.FinishedWithError, tmpErrString);
+                ProgressControlsData(ApplicationTask.Optimize, TaskState.FinishedWithError, ResultMessage);
                 BackupMan.ErrorString = "";
             }
         }

@@ -462,7 +462,7 @@ namespace WelleNex.KingNotes.GUI
             CurrentDocType = TypeOfDocument;
             CurrentFileName = FileName;
             CurrentDocID = DocID;
-            DocController.DocType = (DocumentType)(int)TypeOfDocument;
+            DocController.DocType = (DocumentType)TypeOfDocument;
             rlblStatusInfo.Text = StatusText;
         }
 
@@ -971,19 +971,19 @@ namespace WelleNex.KingNotes.GUI
             bool IsTemplate = (TypeOfTemplate == TemplateType.Template);
             string Name = AskText(IsTemplate ? "Vorlage speichern" : "Textbaustein speichern", "Name:", "");
             if (String.IsNullOrEmpty(Name)) return;
-            Template tmp = new Template();
-            tmp.Name = Name;
-            tmp.Category = "";
-            tmp.Description = "";
-            tmp.DocType = (int)TypeOfTemplate;
-            int Result = DatController.TemplateMan.SaveAndGetLastTemplateID(tmp);
+            Template NewTemplate = new Template();
+            NewTemplate.Name = Name;
+            NewTemplate.Category = "";
+            NewTemplate.Description = "";
+            NewTemplate.DocType = (int)TypeOfTemplate;
+            int Result = DatController.TemplateMan.SaveAndGetLastTemplateID(NewTemplate);
             if (Result == 0) return;
-            tmp.ID = Result.ToString();
-            tmp.FileName = (IsTemplate ? PublicConst.RTF_TEMPLATE_NAME : PublicConst.RTF_TEXTBLOCK_NAME).Replace(".rtf", Result.ToString() + ".rtf");
-            string SaveFileName = KingNotesDatabasePath + @"\" + (IsTemplate ? PublicConst.RTF_TEMPLATE_FOLDER : PublicConst.RTF_TEXTBLOCK_FOLDER) + @"\" + tmp.FileName;
+            NewTemplate.ID = Result.ToString();
+            NewTemplate.FileName = (IsTemplate ? PublicConst.RTF_TEMPLATE_NAME : PublicConst.RTF_TEXTBLOCK_NAME).Replace(".rtf", Result.ToString() + ".rtf");
+            string SaveFileName = KingNotesDatabasePath + @"\" + (IsTemplate ? PublicConst.RTF_TEMPLATE_FOLDER : PublicConst.RTF_TEXTBLOCK_FOLDER) + @"\" + NewTemplate.FileName;
             DocController.DocWriter.Save(SaveFileName, "", ExportType.RTF);
-            DatController.TemplateMan.ExecuteQueryDirect("UPDATE Templates SET FileName = ? WHERE ID = ?", tmp.FileName, Result);
-            SetDocument(TypeOfTemplate, SaveFileName, tmp.ID, (IsTemplate ? "Vorlage: " : "Textbaustein: ") + Name);
+            DatController.TemplateMan.ExecuteQueryDirect("UPDATE Templates SET FileName = ? WHERE ID = ?", NewTemplate.FileName, Result);
+            SetDocument(TypeOfTemplate, SaveFileName, NewTemplate.ID, (IsTemplate ? "Vorlage: " : "Textbaustein: ") + Name);
         }
 
         /// <summary>

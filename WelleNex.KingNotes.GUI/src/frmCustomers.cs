@@ -98,7 +98,7 @@ namespace WelleNex.KingNotes.GUI
             WelleNexDatabasePath = KBDatabasePath;
             // Must run before any query, because it fills MainSQLString, CustomersDBFields and
             // CustomersDBFieldConcat, which stay empty otherwise.
-            GetCustomer();
+            SetCustomerQueries();
             _WelleNexCustomer = new Customer();
             _WelleNexCustomerList = new List<Customer>();
             IniDat = new InitData(false, false, false, false, false);
@@ -229,10 +229,9 @@ namespace WelleNex.KingNotes.GUI
 
         private void chkSelectAll_CheckedChanged(object sender, EventArgs e)
         {
-            short BoolValue = 0;
             // Convert.ToInt16 turns true into 1 and false into 0, the same text as the check
             // column's TrueValue and FalseValue.
-            BoolValue = Convert.ToInt16(chkSelectAll.Checked);
+            short BoolValue = Convert.ToInt16(chkSelectAll.Checked);
             SelectAll(BoolValue);
         }
 
@@ -347,8 +346,7 @@ namespace WelleNex.KingNotes.GUI
         {
             string RetVal = "";
             // define columns which have to be shown
-            string DBFieldsWithVariable = "";
-            DBFieldsWithVariable = string.Format(CustomersDBFields, CustomersDBFieldConcat);
+            string DBFieldsWithVariable = string.Format(CustomersDBFields, CustomersDBFieldConcat);
             // firstly build search query
             string FilterText = txtFilter.Text;
             // The text "Suche" counts as no search text.
@@ -892,7 +890,7 @@ namespace WelleNex.KingNotes.GUI
                 return kryptonDataGridView1.CurrentRow.Cells[1].Value.ToString();
         }
 
-        private void GetCustomer()
+        private void SetCustomerQueries()
         {
             // new KB object
             if (DatController.IsKBNew)

@@ -52,7 +52,7 @@ namespace WelleNex.KingNotes.GUI
 
         private string MainSQLString = "";
         /// <summary>
-        /// Set by GetDistributor to match the active schema.
+        /// Set by SetDistributorQueries to match the active schema.
         /// </summary>
         private string DistributorsDBFields = "";
 
@@ -177,8 +177,8 @@ namespace WelleNex.KingNotes.GUI
 
         #region Init
         /// <summary>
-        /// The order matters. DatController must exist before GetDistributor reads IsKBNew, and
-        /// GetDistributor must fill DistributorsDBFields and MainSQLString before Load runs the
+        /// The order matters. DatController must exist before SetDistributorQueries reads IsKBNew, and
+        /// SetDistributorQueries must fill DistributorsDBFields and MainSQLString before Load runs the
         /// first query. Column 0 is the selection checkbox and is shown only in multi-select mode.
         /// </summary>
         public frmDistributors(string KBDatabasePath, bool multiSelect, bool printAll)
@@ -191,7 +191,7 @@ namespace WelleNex.KingNotes.GUI
             btnPrintAll.Visible = printAll;
             chkSelectAll.Visible = MultiSelect;
             WelleNexDatabasePath = KBDatabasePath;
-            GetDistributor();
+            SetDistributorQueries();
             _WelleNexCustomer = new Customer();
             _WelleNexCustomerList = new List<Customer>();
             IniDat = new InitData(false, false, false, false, false);
@@ -389,7 +389,6 @@ namespace WelleNex.KingNotes.GUI
         private string BuildQuery(bool WithFilter)
         {
             string SQLStrg = "";
-            string RDBFields = DistributorsDBFields;
             string FilterStrg = txtFilter.Text;
             // The text "Suche" counts as no filter, so searching with it unchanged lists every
             // entry.
@@ -401,8 +400,8 @@ namespace WelleNex.KingNotes.GUI
             bool IsWhereClauseUsed = false;
             // IsKBNew selects the schema: table Distributor with German column names, or table
             // Distributors with English ones.
-            if (DatController.IsKBNew) SQLStrg = "SELECT " + RDBFields + " FROM Distributor";
-            else SQLStrg = "SELECT " + RDBFields + " FROM Distributors";
+            if (DatController.IsKBNew) SQLStrg = "SELECT " + DistributorsDBFields + " FROM Distributor";
+            else SQLStrg = "SELECT " + DistributorsDBFields + " FROM Distributors";
 
             if (!string.IsNullOrEmpty(FilterStrg))
             {
@@ -877,7 +876,7 @@ namespace WelleNex.KingNotes.GUI
             else return this.kryptonDataGridView1.CurrentRow.Cells[1].Value.ToString();
         }
 
-        private void GetDistributor()
+        private void SetDistributorQueries()
         {
             if (DatController.IsKBNew)
             {

@@ -300,10 +300,10 @@ namespace WelleNex.KingNotes.GUI
             lblLAccessDate.BorderStyle = BorderStyle.None;
             lblStatus.BorderStyle = BorderStyle.None;
             // Zoom presets; PageZoom still accepts any typed value from 10 to 400.
-            String[] s = { "30%", "40%", "50%", "60%", "75%", "100%", "150%", "200%", "250%", "300%", "400%" };
-            foreach (String st in s)
+            String[] ZoomValues = { "30%", "40%", "50%", "60%", "75%", "100%", "150%", "200%", "250%", "300%", "400%" };
+            foreach (String ZoomValue in ZoomValues)
             {
-                cboPageZoom.Items.Add(st);
+                cboPageZoom.Items.Add(ZoomValue);
             }
             // Matches the fallback value in PageZoom.
             cboPageZoom.Text = "40%";
@@ -372,9 +372,9 @@ namespace WelleNex.KingNotes.GUI
                     FileLAccessDate = Fi.LastAccessTime.ToString();
                     // Size in KiB with the "n" format, two decimals and culture group separators:
                     // 5120 bytes give "5.00 KByte".
-                    double foo = Convert.ToDouble(Fi.Length);
-                    foo = foo / 1024;
-                    FileSize = String.Format("{0:n} KByte", foo);
+                    double SizeKB = Convert.ToDouble(Fi.Length);
+                    SizeKB = SizeKB / 1024;
+                    FileSize = String.Format("{0:n} KByte", SizeKB);
                 }
             }
             // Files are always loaded as RTF. A missing file clears the preview, but the labels
@@ -406,8 +406,8 @@ namespace WelleNex.KingNotes.GUI
             {
                 ZoomFactor = 40;
             }
-            if (ZoomFactor < 10) ZoomFactor = 10;
-            if (ZoomFactor > 400) ZoomFactor = 400;
+            if (ZoomFactor < PublicConst.TX_CONTROL_MIN_ZOOM_PERCENT) ZoomFactor = PublicConst.TX_CONTROL_MIN_ZOOM_PERCENT;
+            if (ZoomFactor > PublicConst.TX_CONTROL_MAX_ZOOM_PERCENT) ZoomFactor = PublicConst.TX_CONTROL_MAX_ZOOM_PERCENT;
             cboPageZoom.Text = ZoomFactor.ToString() + "%";
             textControl1.ZoomFactor = ZoomFactor;
         }

@@ -17,9 +17,9 @@ namespace WelleNex.KingNotes.GUI
         private string FileNotFoundMessage = "Ungültiges Verzeichnis (Die WelleNex Datenbank 'main.mdb' existiert im ausgewählten Ordner nicht.";
         private string DBWriteErrorMessage = "Achtung, ein Fehler ist beim Speichern der Daten aufgetreten.";
         private string DBReadErrorMessage = "Achtung, ein Fehler ist beim Lesen der Daten aufgetreten.";
-        private string InfoText1 = "Hier können Sie Ihre Mandanten verwalten.\nPro Mandant können Sie hier die passende Datenbank aus WelleNex zuweisen.";
-        private string InfoText2 = "Bitte richten Sie nun Ihren ersten Mandanten (Ihre jetzige Firma) ein.\nDie bestehenden Briefe werden diesem Mandanten zugewiesen.";
-        private string InfoText3 = "Bitte wählen sie einen Mandanten aus und \nklicken Sie danach auf [Ausgewählten Mandanten jetzt verwenden]";
+        private string InfoTextManage = "Hier können Sie Ihre Mandanten verwalten.\nPro Mandant können Sie hier die passende Datenbank aus WelleNex zuweisen.";
+        private string InfoTextFirstClient = "Bitte richten Sie nun Ihren ersten Mandanten (Ihre jetzige Firma) ein.\nDie bestehenden Briefe werden diesem Mandanten zugewiesen.";
+        private string InfoTextSelect = "Bitte wählen sie einen Mandanten aus und \nklicken Sie danach auf [Ausgewählten Mandanten jetzt verwenden]";
         private string DBLookTableMessage = "Achtung, ein Fehler ist beim Speichern der Daten aufgetreten.\nNicht Alle vorhandenen Dokumente konnten in der Datenbank zu dem Mandanten zugewiesen werden.";
         private string DBClientTableMessage = "Achtung, ein Fehler ist beim Speichern der Daten aufgetreten.\nDie Tabelle 'Clients' für die Mandantenverwaltung konnte in der Datenbank nicht angelegt werden.";
         private string DefaultClientIsMissing = "Bitte wählen sie einen Mandanten aus und klicken Sie danach auf [Ausgewählten Mandanten jetzt verwenden]";
@@ -124,10 +124,10 @@ namespace WelleNex.KingNotes.GUI
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            int selectedID = cboClientList.SelectedIndex;
+            int selectedIndex = cboClientList.SelectedIndex;
             // Index 0 is the placeholder row, with nothing stored to delete.
-            if (selectedID == 0) return;
-            DeleteClient(selectedID);
+            if (selectedIndex == 0) return;
+            DeleteClient(selectedIndex);
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -175,23 +175,22 @@ namespace WelleNex.KingNotes.GUI
 
         private void btnSetClient_Click(object sender, EventArgs e)
         {
-            int SelectedID = cboClientList.SelectedIndex;
+            int SelectedIndex = cboClientList.SelectedIndex;
           if (!ClientIsMissing)
           {
             // Outside selection-only mode, unsaved edits are offered for saving first. Returning
             // false from LastCheck means the user cancelled.
-            if (SelectedID == 0) return;
+            if (SelectedIndex == 0) return;
             object selectedValue = cboClientList.SelectedValue;
             if (!LastCheck()) return;
             cboClientList.SelectedValue = selectedValue;
-            SelectedID = cboClientList.SelectedIndex;
+            SelectedIndex = cboClientList.SelectedIndex;
           }
           
-          int currClientData = SelectedID;
           // Columns are read by position: 0 ID, 1 ClientName, 2 DataPath, 3 Description, 4
           // IsDefault. GetClientList and the fallback table in FillClientList must keep this
           // order.
-          string clientPath = ClientList.Rows[currClientData].ItemArray[2].ToString();
+          string clientPath = ClientList.Rows[SelectedIndex].ItemArray[2].ToString();
           // The Selected* values change only when the stored path is non-empty; otherwise the
           // earlier values stay.
           if (!String.IsNullOrEmpty(clientPath))
@@ -205,26 +204,26 @@ namespace WelleNex.KingNotes.GUI
 
         private void cboClientList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int selectedID = cboClientList.SelectedIndex;
+            int selectedIndex = cboClientList.SelectedIndex;
           
           if (!ClientIsMissing)
           {
             // The placeholder row can be neither used nor deleted.
-            btnSetClient.Enabled = (selectedID != 0);
-            btnDelete.Enabled = (selectedID != 0);
+            btnSetClient.Enabled = (selectedIndex != 0);
+            btnDelete.Enabled = (selectedIndex != 0);
 
-            if (selectedID == 0)
+            if (selectedIndex == 0)
               txtClientName.Text = "";
             else
-              txtClientName.Text = ClientList.Rows[selectedID].ItemArray[1].ToString();
+              txtClientName.Text = ClientList.Rows[selectedIndex].ItemArray[1].ToString();
           }
           else
           {
-            txtClientName.Text = ClientList.Rows[selectedID].ItemArray[1].ToString();
+            txtClientName.Text = ClientList.Rows[selectedIndex].ItemArray[1].ToString();
           }
-          txtNetworkPath.Text = ClientList.Rows[selectedID].ItemArray[2].ToString();
-          txtDescription.Text = ClientList.Rows[selectedID].ItemArray[3].ToString();
-          chkDefaultClient.Checked = Convert.ToBoolean(ClientList.Rows[selectedID].ItemArray[4]);
+          txtNetworkPath.Text = ClientList.Rows[selectedIndex].ItemArray[2].ToString();
+          txtDescription.Text = ClientList.Rows[selectedIndex].ItemArray[3].ToString();
+          chkDefaultClient.Checked = Convert.ToBoolean(ClientList.Rows[selectedIndex].ItemArray[4]);
         }
         
         private void InitManagers()
@@ -248,7 +247,7 @@ namespace WelleNex.KingNotes.GUI
           {
             // First setup hides the client list. The new client is prefilled with the current path
             // and marked as default, since it becomes the only client.
-            SetElements2(false);
+            SetClientListEnabled(false);
             txtNetworkPath.Text = _SelectedClientPath;
             chkDefaultClient.Checked = true;
           }
@@ -269,7 +268,7 @@ namespace WelleNex.KingNotes.GUI
           btnSave.Enabled = false;
           btnCancel.Enabled = false;
           lblFormSubject.Text = "Mandanten auswählen";
-          lblInfo.Text = InfoText3;
+          lblInfo.Text = InfoTextSelect;
 
           // No placeholder row is added here, so in this mode index 0 is a real client, and
           // btnSetClient_Click and cboClientList_SelectedIndexChanged accept it.
@@ -366,7 +365,7 @@ namespace WelleNex.KingNotes.GUI
           btnSetClient.Enabled = Checked && cboClientList.SelectedIndex > 0;
         }
 
-        private void SetElements2(bool Enabled)
+        private void SetClientListEnabled(bool Enabled)
         {
           cboClientList.Enabled = Enabled;
           lblClientName.Enabled = Enabled;
@@ -374,12 +373,12 @@ namespace WelleNex.KingNotes.GUI
           btnSetClient.Enabled = Enabled;
           if (Enabled)
           {
-            lblInfo.Text = InfoText1;
+            lblInfo.Text = InfoTextManage;
             btnCancel.Text = "Beenden";
           }
           else
           {
-            lblInfo.Text = InfoText2;
+            lblInfo.Text = InfoTextFirstClient;
             btnCancel.Text = "Abbrechen";
           }
         }
@@ -450,7 +449,7 @@ namespace WelleNex.KingNotes.GUI
             else
             {
               _SelectedClientID = 1;
-              SetElements2(true);
+              SetClientListEnabled(true);
               ImplementClients = true;
             }
           }
@@ -512,15 +511,15 @@ namespace WelleNex.KingNotes.GUI
           // updating a client.
           if (ImplementClients)
           {
-            int SelectedID = cboClientList.SelectedIndex;
-            if (SelectedID == 0)
+            int SelectedIndex = cboClientList.SelectedIndex;
+            if (SelectedIndex == 0)
             {
               AffectedRecords = DatController.ClientMan.AddClient(currentClient);
             }
             else
             {
               // Updates are keyed by the row's ID column, not by the combo index.
-              currentClient.ID = ClientList.Rows[SelectedID].ItemArray[0].ToString();
+              currentClient.ID = ClientList.Rows[SelectedIndex].ItemArray[0].ToString();
               AffectedRecords = DatController.ClientMan.UpdateClient(currentClient);
             }
 

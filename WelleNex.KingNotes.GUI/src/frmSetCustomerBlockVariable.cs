@@ -145,15 +145,15 @@ namespace WelleNex.KingNotes.GUI
         /// </summary>
         private bool UpdateValue(string Section, string Key, string NewValue)
         {
-            string queryTemplate;
-            string queryTemplate1 = @"UPDATE Settings set [Val] = '{0}' WHERE [Section] = '{1}' AND [Key] = '{2}'";
-            string queryTemplate2 = @"INSERT INTO Settings ([Section], [Key], [Val]) VALUES ('{0}', '{1}', '{2}')";
-            queryTemplate = string.Format(queryTemplate1, CleanValueForQuery(NewValue), Section, Key);
-            int ret = DatController.SettingMan.ExecuteQueryDirect(queryTemplate);
+            string Query;
+            string UpdateQuery = @"UPDATE Settings set [Val] = '{0}' WHERE [Section] = '{1}' AND [Key] = '{2}'";
+            string InsertQuery = @"INSERT INTO Settings ([Section], [Key], [Val]) VALUES ('{0}', '{1}', '{2}')";
+            Query = string.Format(UpdateQuery, CleanValueForQuery(NewValue), Section, Key);
+            int ret = DatController.SettingMan.ExecuteQueryDirect(Query);
             if (ret == 0)
             {
-                queryTemplate = string.Format(queryTemplate2, Section, Key, CleanValueForQuery(NewValue));
-                ret = DatController.SettingMan.ExecuteQueryDirect(queryTemplate);
+                Query = string.Format(InsertQuery, Section, Key, CleanValueForQuery(NewValue));
+                ret = DatController.SettingMan.ExecuteQueryDirect(Query);
             }
             // True only when exactly one row was changed. Zero rows, or several rows sharing the
             // same Section and Key, count as failure.
@@ -165,8 +165,8 @@ namespace WelleNex.KingNotes.GUI
         /// </summary>
         private string CleanValueForQuery(string ValueToClean)
         {
-            bool EmptyValue = !string.IsNullOrEmpty(ValueToClean);
-            return EmptyValue ? ValueToClean.Replace("'", "''") : "";
+            bool HasValue = !string.IsNullOrEmpty(ValueToClean);
+            return HasValue ? ValueToClean.Replace("'", "''") : "";
         }
     }
 }

@@ -206,15 +206,15 @@ namespace WelleNex.KingNotes.GUI
                 this.chkSSL.Checked = (result == "1");
         }
 
-        private static string DecryptPassword(string result)
+        private static string DecryptPassword(string encryptedPassword)
         {
                 // Reverses the save format: "12-200-7" splits into 12, 200, 7. Every part must be
                 // a decimal from 0 to 255, or Convert.ToByte throws.
-                string[] arrayTemp = result.Split(new char[] { '-' });
-                byte[] arrayOfBytes = new byte[arrayTemp.Length];
-                for (int i = 0; i < arrayTemp.Length; i++)
+                string[] byteTexts = encryptedPassword.Split(new char[] { '-' });
+                byte[] arrayOfBytes = new byte[byteTexts.Length];
+                for (int i = 0; i < byteTexts.Length; i++)
                 {
-                    arrayOfBytes[i] = Convert.ToByte(arrayTemp[i]);
+                    arrayOfBytes[i] = Convert.ToByte(byteTexts[i]);
                 }
                 Crypto objCrypto = new Crypto(CRYPT_KEY, CRYPT_VAL);
                 string passwort = objCrypto.DecryptData(arrayOfBytes);
@@ -339,7 +339,7 @@ namespace WelleNex.KingNotes.GUI
                         // Accepts whatever int.Parse accepts, so "-25" passes. Math.Abs throws
                         // OverflowException for int.MinValue, which lands in the catch and rejects
                         // "-2147483648".
-                        Convert.ToInt32(Math.Abs(int.Parse(ToCheck.Text)));
+                        Math.Abs(int.Parse(ToCheck.Text));
                     }
                     catch
                     {

@@ -281,7 +281,7 @@ namespace WelleNex.KingNotes.GUI
                     // Keeps the file name only, so "C:\App\Daten\a.mdb" gives "a.mdb".
                     string sFileName = Path.GetFileName(sDatei);
 
-                    File.Copy(sFiles[i].ToString(), NetworkOrder + @"\" + sFileName, true);
+                    File.Copy(sDatei, NetworkOrder + @"\" + sFileName, true);
                 }
 
                 DirectoryInfo dirInfo = new DirectoryInfo(LocalOrder);

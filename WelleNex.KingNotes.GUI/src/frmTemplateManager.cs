@@ -316,9 +316,9 @@ namespace WelleNex.KingNotes.GUI
                     LastAccessDate = fi.LastAccessTime.ToString();
                     // The size is shown in KByte with the culture's number format and two
                     // decimals. For example, 2048 bytes shows as 2.00 KByte.
-                    double te = Convert.ToDouble(fi.Length);
-                    te = (te / 1024);
-                    FileSize = String.Format("{0:n} KByte", te);
+                    double SizeKB = Convert.ToDouble(fi.Length);
+                    SizeKB = (SizeKB / 1024);
+                    FileSize = String.Format("{0:n} KByte", SizeKB);
                 }
             }
 
@@ -346,8 +346,8 @@ namespace WelleNex.KingNotes.GUI
                 tmpZoom = int.Parse(cboPageZoom.Text.Replace("%",""));
             }
             catch { tmpZoom = 40; }
-            if (tmpZoom < 10) tmpZoom = 10;
-            if (tmpZoom > 400) tmpZoom = 400;
+            if (tmpZoom < PublicConst.TX_CONTROL_MIN_ZOOM_PERCENT) tmpZoom = PublicConst.TX_CONTROL_MIN_ZOOM_PERCENT;
+            if (tmpZoom > PublicConst.TX_CONTROL_MAX_ZOOM_PERCENT) tmpZoom = PublicConst.TX_CONTROL_MAX_ZOOM_PERCENT;
             cboPageZoom.Text = tmpZoom.ToString() + "%";
             // The clamp above keeps the value within Int16 range.
             textControl1.ZoomFactor = (Int16)tmpZoom;
@@ -383,7 +383,7 @@ namespace WelleNex.KingNotes.GUI
                     InitTemplateManager();
                     // The database row is removed before the file. A failed file delete is only
                     // logged, so the row is gone either way.
-                    int MsgResult = DatController.TemplateMan.DeleteTemplate(delId);
+                    int DeletedRows = DatController.TemplateMan.DeleteTemplate(delId);
                     try
                     {
                         System.IO.File.Delete(FileName);
@@ -433,18 +433,18 @@ namespace WelleNex.KingNotes.GUI
 
         private void AddNewTemplate()
         {
-            WelleNex.KingNotes.BusinessLayer.Template tmp;
-            tmp = new WelleNex.KingNotes.BusinessLayer.Template();
+            WelleNex.KingNotes.BusinessLayer.Template NewTemplate;
+            NewTemplate = new WelleNex.KingNotes.BusinessLayer.Template();
 
             // The copy keeps the source's name, group and description. Only the ID and file name
             // are new.
-            tmp.Name = kryptonDataGridView1.CurrentRow.Cells["ColName"].Value.ToString();
-            tmp.Category = kryptonDataGridView1.CurrentRow.Cells["ColGruppe"].Value.ToString();
-            tmp.Description = kryptonDataGridView1.CurrentRow.Cells["ColBeschreibung"].Value.ToString();
-            tmp.DocType = (Int16)TypeOfTemplate;
+            NewTemplate.Name = kryptonDataGridView1.CurrentRow.Cells["ColName"].Value.ToString();
+            NewTemplate.Category = kryptonDataGridView1.CurrentRow.Cells["ColGruppe"].Value.ToString();
+            NewTemplate.Description = kryptonDataGridView1.CurrentRow.Cells["ColBeschreibung"].Value.ToString();
+            NewTemplate.DocType = (Int16)TypeOfTemplate;
 
             InitTemplateManager();
-            int Result = DatController.TemplateMan.SaveAndGetLastTemplateID(tmp);
+            int Result = DatController.TemplateMan.SaveAndGetLastTemplateID(NewTemplate);
 
             //Zu kopierende Datei
             string FileToCopy = KingNotesTemplatePath + kryptonDataGridView1.CurrentRow.Cells["ColDatei"].Value.ToString();
@@ -454,7 +454,7 @@ namespace WelleNex.KingNotes.GUI
             // may instead save a copy of the file anywhere, and the dialog stays open.
             if (Result != 0) 
             {
-                tmp.ID = Result.ToString();
+                NewTemplate.ID = Result.ToString();
 
                 string tmpFileName = "";
                 // The new file name carries the new ID before the extension. For ID 17 this gives
@@ -462,20 +462,20 @@ namespace WelleNex.KingNotes.GUI
                 if (TypeOfTemplate == TemplateType.Template) tmpFileName = "Vorlage.rtf".Replace(".rtf", Result.ToString() + ".rtf");
                 if (TypeOfTemplate == TemplateType.TextBlock) tmpFileName = "Textbaustein.rtf".Replace(".rtf", Result.ToString() + ".rtf");
                 
-                string TypeOfTmp = "";
+                string SubFolder = "";
                 if (TypeOfTemplate == TemplateType.Template)
                 {
-                    tmp.DocType = (int)TemplateType.Template;
-                    TypeOfTmp = "Vorlagen";
+                    NewTemplate.DocType = (int)TemplateType.Template;
+                    SubFolder = "Vorlagen";
                 }
                 else if (TypeOfTemplate == TemplateType.TextBlock)
                 {
-                    tmp.DocType = (int)TemplateType.TextBlock;
-                    TypeOfTmp = "Textbausteine";
+                    NewTemplate.DocType = (int)TemplateType.TextBlock;
+                    SubFolder = "Textbausteine";
                 }
 
                 //Datei speichern
-                SaveFileName = KingNotesDatabasePath + "\\" + TypeOfTmp + "\\" + tmpFileName;
+                SaveFileName = KingNotesDatabasePath + "\\" + SubFolder + "\\" + tmpFileName;
                 if (System.IO.File.Exists(SaveFileName)) 
                 {
                     // An existing file of the same name is first saved as a backup whose name
@@ -485,22 +485,22 @@ namespace WelleNex.KingNotes.GUI
                     System.IO.File.Copy(SaveFileName, strCopyFileTo);
                 } //Datei vorhanden, kopieren
                 
-                tmp.FileName = SaveFileName;
+                NewTemplate.FileName = SaveFileName;
                 // The copy overwrites the target, so the backup above must run first.
                 System.IO.File.Copy(FileToCopy, SaveFileName, true);
                 //Dateinamen in der Datenbank eintragen
-                string MessAge = string.Format("UPDATE Templates SET FileName = '{0}' WHERE ID = {1}", tmpFileName, Result);
-                DatController.TemplateMan.ExecuteQueryDirect(MessAge);
+                string UpdateQuery = string.Format("UPDATE Templates SET FileName = '{0}' WHERE ID = {1}", tmpFileName, Result);
+                DatController.TemplateMan.ExecuteQueryDirect(UpdateQuery);
                 
                 // _ContentText auf Inhalt der Datei setzen
                 if (TypeOfTemplate == TemplateType.TextBlock) _ContentText = GetTextBlockContent();
 
                 //Objekt zurückliefern
-                _KingNotesTemplate.ID = tmp.ID;
-                _KingNotesTemplate.Name = tmp.Name;
-                _KingNotesTemplate.Category = tmp.Category;
-                _KingNotesTemplate.Description = tmp.Description;
-                _KingNotesTemplate.FileName = tmp.FileName;
+                _KingNotesTemplate.ID = NewTemplate.ID;
+                _KingNotesTemplate.Name = NewTemplate.Name;
+                _KingNotesTemplate.Category = NewTemplate.Category;
+                _KingNotesTemplate.Description = NewTemplate.Description;
+                _KingNotesTemplate.FileName = NewTemplate.FileName;
 
                 // Closing with OK hands the new entry back to the caller.
                 this.DialogResult = DialogResult.OK;

@@ -307,8 +307,6 @@ namespace WelleNex.KingNotes.PresentationLayer
             TxtFormatState = new TextFormatState("Arial", 9.ToString()); 
             _DocManager = new DocumentManager();
             _DocManager.TextState = TxtFormatState;
-            // A total pages field is created here. AddPageNum creates a new one for each insertion.
-            TotalPages = new TXTextControl.TextField();
         }
 
         private void InitContextMenu()
@@ -459,9 +457,8 @@ namespace WelleNex.KingNotes.PresentationLayer
             // The selected text serves as both the visible text and the target. It is cut first so
             // the link replaces it instead of being inserted next to it.
             string Linktext = TxtControl.Selection.Text;
-            string hypertext = Linktext;
             TxtControl.Cut();
-            AddHyperlink(Linktext, hypertext, true);
+            AddHyperlink(Linktext, Linktext, true);
         }
 
         /// <summary>
@@ -591,7 +588,7 @@ namespace WelleNex.KingNotes.PresentationLayer
             if (e.TextField != null)
             {
                 // A field whose text becomes empty is removed from the document. This is why
-                // FillPlaceHolder2 never writes an empty string into a field.
+                // FillVariable never writes an empty string into a field.
                 if (e.TextField.Length == 0) TxtControl.TextFields.Remove(e.TextField);
             }
         }
@@ -1077,10 +1074,10 @@ namespace WelleNex.KingNotes.PresentationLayer
             string[] Variables = Groups[1].Split(ItemSeparator);
             for (int i = 0; i < Contents.Length; i++)
             {
-                FillPlaceHolder2(Variables[i], Contents[i], TxtControl);
+                FillVariable(Variables[i], Contents[i], TxtControl);
             }
         }
-        private void FillPlaceHolder2(string Variable, string Content, TXTextControl.TextControl TxtControl)
+        private void FillVariable(string Variable, string Content, TXTextControl.TextControl Target)
         {
             try
             {
@@ -1089,10 +1086,10 @@ namespace WelleNex.KingNotes.PresentationLayer
                 if (string.IsNullOrEmpty(Content)) Content = " ";
                 // Any active text frame is deactivated first, so the main text fields and then the
                 // fields inside each frame are filled in turn.
-                TxtControl.TextFrames.DeactivateItem();
+                Target.TextFrames.DeactivateItem();
                 // Every field with a matching Name is filled, so a variable inserted several times
                 // gets the same content in each place.
-                foreach (TXTextControl.TextField Field in TxtControl.TextFields)
+                foreach (TXTextControl.TextField Field in Target.TextFields)
                 {
                     if (Field.Name == Variable)
                     {
@@ -1100,7 +1097,7 @@ namespace WelleNex.KingNotes.PresentationLayer
                         Field.Text = Content;
                     }
                 }
-                foreach (TXTextControl.TextFrame Frame in TxtControl.TextFrames)
+                foreach (TXTextControl.TextFrame Frame in Target.TextFrames)
                 {
                     foreach (TXTextControl.TextField Field in Frame.TextFields)
                     {
@@ -1344,13 +1341,13 @@ namespace WelleNex.KingNotes.PresentationLayer
                 PrintControl.VerticalRulerBar = TxtControl.VerticalRulerBar;
                 PrintControl.ViewMode = TxtControl.ViewMode;
                 PrintControl.ScrollLocation = TxtControl.ScrollLocation;
-                string DocContent = "";
+                string DocContent;
                 // An RTF round trip carries text, formatting and fields into the print copy.
                 TxtControl.Save(out DocContent, StringStreamType.RichTextFormat);
                 PrintControl.Load(DocContent, StringStreamType.RichTextFormat);
                 for (int i = 0; i < Contents.Length; i++)
                 {
-                    FillPlaceHolder2(Variables[i], Contents[i], PrintControl);
+                    FillVariable(Variables[i], Contents[i], PrintControl);
                 }
                 PrintControl.Print(PrintDoc);
                 // This is skipped when Print throws, so the print control is then left undisposed.

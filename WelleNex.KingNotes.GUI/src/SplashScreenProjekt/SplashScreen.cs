@@ -30,7 +30,7 @@ namespace SplashScreenProjekt
         private double m_dblOpacityIncrement = .04;
         private double m_dblOpacityDecrement = .06;
         private const int TIMER_INTERVAL = 50;
-        private int CUSTOM_TIMER_INTERVAL = 50;
+        private int CustomTimerInterval = 50;
         /// <summary>
         /// Static, so a FormFadeIn value set by one splash stays in effect for later fades,
         /// including those after the plain Show overload.
@@ -65,7 +65,7 @@ namespace SplashScreenProjekt
             {
                 SetSplashAppearance();
                 // Must run before the timer interval is assigned below, because it may replace
-                // CUSTOM_TIMER_INTERVAL.
+                // CustomTimerInterval.
                 SetFadeProperties();
             }
 
@@ -79,7 +79,7 @@ namespace SplashScreenProjekt
             lblStatus.Text = _InfoText;
 
             //Timer initializations
-            timer1.Interval = CUSTOM_TIMER_INTERVAL;
+            timer1.Interval = CustomTimerInterval;
             timer1.Start();
 
             StartTime = DateTime.Now;
@@ -97,7 +97,6 @@ namespace SplashScreenProjekt
 
             if (_SplashAppearance["SplashFadeIn"] != null)
             {
-                Temp = 0;
                 // float.TryParse uses the current culture, so the decimal separator in these
                 // settings depends on it.
                 if (float.TryParse(_SplashAppearance["SplashFadeIn"].ToString(), out Temp))
@@ -106,21 +105,19 @@ namespace SplashScreenProjekt
 
             if (_SplashAppearance["SplashFadeOut"] != null)
             {
-                Temp = 0;
                 if (float.TryParse(_SplashAppearance["SplashFadeOut"].ToString(), out Temp))
                     m_dblOpacityDecrement = Temp;
             }
 
             if (_SplashAppearance["SplashTimeInterval"] != null)
             {
-                int Temp2 = 0;
+                int Temp2;
                 if (int.TryParse(_SplashAppearance["SplashTimeInterval"].ToString(), out Temp2))
-                    CUSTOM_TIMER_INTERVAL = Temp2;
+                    CustomTimerInterval = Temp2;
             }
 
             if (_SplashAppearance["FormFadeIn"] != null)
             {
-                Temp = 0;
                 if (float.TryParse(_SplashAppearance["FormFadeIn"].ToString(), out Temp))
                     FormFadeIncrement = Temp;
             }
@@ -141,7 +138,6 @@ namespace SplashScreenProjekt
 
             if (_SplashAppearance["MessageFontSize"] != null)
             {
-                Temp = 0;
                 if (float.TryParse(_SplashAppearance["MessageFontSize"].ToString(), out Temp))
                     FontSize = Temp;
             }
@@ -163,8 +159,6 @@ namespace SplashScreenProjekt
                 // stays 0. Color.FromArgb throws for parts outside 0 to 255.
                 if (Colors.Length == 3)
                 {
-                    Temp2 = 0;
-
                     if (int.TryParse(Colors[0], out Temp2))
                         MessageFontColorR = Temp2;
 
@@ -188,8 +182,6 @@ namespace SplashScreenProjekt
 
                 if (Colors.Length == 3)
                 {
-                    Temp2 = 0;
-
                     if (int.TryParse(Colors[0], out Temp2))
                         CircleColorR = Temp2;
 
@@ -209,8 +201,6 @@ namespace SplashScreenProjekt
             // Both dimensions must be present; otherwise the indicator stays 50 by 50.
             if (_SplashAppearance["CircleWidth"] != null && _SplashAppearance["CircleHeight"] != null)
             {
-                Temp2 = 0;
-
                 if (int.TryParse(_SplashAppearance["CircleWidth"].ToString(), out Temp2))
                     CircleDimensionX = Temp2;
 
@@ -224,8 +214,6 @@ namespace SplashScreenProjekt
 
             if (_SplashAppearance["CircleSpeed"] != null)
             {
-                Temp2 = 0;
-
                 if (int.TryParse(_SplashAppearance["CircleSpeed"].ToString(), out Temp2))
                     CircleTimerInt = Temp2;
             }
