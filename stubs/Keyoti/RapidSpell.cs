@@ -164,11 +164,11 @@ namespace Keyoti.RapidSpell.TX
             list.DoubleClick += delegate { ChangeTo(change.Text); };
             status.Location = new System.Drawing.Point(10, 244);
             Controls.AddRange(new Control[] { word, change, list, status });
-            Button("Ignorieren", 30, Ignore);
-            Button("Alle ignorieren", 60, IgnoreAll);
-            Button("Hinzufügen", 90, AddToDictionary);
-            Button("Ändern", 130, () => ChangeTo(change.Text));
-            Button("Alle ändern", 160, () => ChangeAll(change.Text));
+            AddButton("Ignorieren", 30, Ignore);
+            AddButton("Alle ignorieren", 60, IgnoreAll);
+            AddButton("Hinzufügen", 90, AddToDictionary);
+            AddButton("Ändern", 130, () => ChangeTo(change.Text));
+            AddButton("Alle ändern", 160, () => ChangeAll(change.Text));
             Button close = new Button { Text = "Schließen", Location = new System.Drawing.Point(315, 230), Size = new System.Drawing.Size(105, 25), DialogResult = DialogResult.Cancel };
             Controls.Add(close);
             CancelButton = close;
@@ -176,7 +176,7 @@ namespace Keyoti.RapidSpell.TX
             Next();
         }
 
-        void Button(string text, int y, Action click)
+        void AddButton(string text, int y, Action click)
         {
             Button b = new Button { Text = text, Location = new System.Drawing.Point(315, y), Size = new System.Drawing.Size(105, 25) };
             b.Click += delegate { click(); };
@@ -264,10 +264,9 @@ namespace Keyoti.RapidSpell.TX
             Match m = Session.WordAt(TextControl.Text, TextControl.SelectionStart);
             if (m == null || Session.IsCorrect(m.Value)) return null;
             List<ToolStripItem> items = new List<ToolStripItem>();
-            foreach (string s in Session.Suggest(m.Value))
+            foreach (string replacement in Session.Suggest(m.Value))
             {
-                string replacement = s;
-                items.Add(new ToolStripMenuItem(s, null, delegate { TextControl.Select(m.Index, m.Length); TextControl.Selection.Text = replacement; }));
+                items.Add(new ToolStripMenuItem(replacement, null, delegate { TextControl.Select(m.Index, m.Length); TextControl.Selection.Text = replacement; }));
             }
             items.Add(new ToolStripMenuItem("Alle ignorieren", null, delegate { Session.Ignored.Add(m.Value); }));
             return items.ToArray();

@@ -27,7 +27,7 @@ namespace TXTextControl
                 Add(new Label { Text = "Suchen nach:", Location = new Point(10, y + 3), AutoSize = true });
                 what.SetBounds(110, y, 190, 22);
                 Controls.Add(what);
-                Button next = Button("Weitersuchen", 310, y, delegate { Next(); });
+                Button next = AddButton("Weitersuchen", 310, y, delegate { Next(); });
                 AcceptButton = next;
                 if (replace)
                 {
@@ -35,19 +35,19 @@ namespace TXTextControl
                     Add(new Label { Text = "Ersetzen durch:", Location = new Point(10, y + 3), AutoSize = true });
                     with.SetBounds(110, y, 190, 22);
                     Controls.Add(with);
-                    Button("Ersetzen", 310, y, delegate { ReplaceOne(); });
-                    Button("Alle ersetzen", 310, y + 30, delegate { ReplaceAll(); });
+                    AddButton("Ersetzen", 310, y, delegate { ReplaceOne(); });
+                    AddButton("Alle ersetzen", 310, y + 30, delegate { ReplaceAll(); });
                 }
                 matchCase.Location = new Point(110, y + 32);
                 Controls.Add(matchCase);
                 status.Location = new Point(10, ClientSize.Height - 22);
                 Controls.Add(status);
-                Button("Schließen", 310, ClientSize.Height - 30, delegate { Close(); });
+                AddButton("Schließen", 310, ClientSize.Height - 30, delegate { Close(); });
             }
 
             void Add(Control c) { Controls.Add(c); }
 
-            Button Button(string text, int x, int y, EventHandler click)
+            Button AddButton(string text, int x, int y, EventHandler click)
             {
                 Button b = new Button { Text = text, Location = new Point(x, y - 1), Size = new Size(100, 24) };
                 b.Click += click;

@@ -48,12 +48,12 @@ namespace TXTextControl
     internal sealed class Layouter
     {
         const float Tab = 36, Pad = 3;
-        readonly IPainter m;
+        readonly IPainter painter;
         readonly float pw, ph, ml, mr, mt, mb;
 
         public Layouter(IPainter painter, PageSetup page)
         {
-            m = painter;
+            this.painter = painter;
             pw = page.PaperW / 20f; ph = page.PaperH / 20f;
             ml = page.Left / 20f; mr = page.Right / 20f; mt = page.Top / 20f; mb = page.Bottom / 20f;
         }
@@ -206,12 +206,12 @@ namespace TXTextControl
             float x = 0;
             Action<bool> finish = delegate (bool brk)
             {
-                if (line.H == 0) line.H = m.Height(Fmt(d, runOf, Math.Max(ps, Math.Min(pe, t.Length) - 1)));
+                if (line.H == 0) line.H = painter.Height(Fmt(d, runOf, Math.Max(ps, Math.Min(pe, t.Length) - 1)));
                 float used = 0;
                 if (line.Items.Count > 0)
                 {
                     Item last = line.Items[line.Items.Count - 1];
-                    used = last.X + (last.Text != null ? m.Width(last.Text.TrimEnd(' '), last.Fmt) : last.W);
+                    used = last.X + (last.Text != null ? painter.Width(last.Text.TrimEnd(' '), last.Fmt) : last.W);
                 }
                 float shift = indent + (para.Align == HorizontalAlignment.Center ? (avail - used) / 2 : para.Align == HorizontalAlignment.Right ? avail - used : 0);
                 foreach (Item it in line.Items) { it.X += Math.Max(indent, shift); it.Y = line.H - it.H; }
@@ -235,7 +235,7 @@ namespace TXTextControl
                 if (c == '\t')
                 {
                     float nx = ((int)(x / Tab) + 1) * Tab;
-                    it = new Item { X = x, W = nx - x, H = m.Height(f) };
+                    it = new Item { X = x, W = nx - x, H = painter.Height(f) };
                     i++;
                 }
                 else if (c == Doc.ImageChar && d.ObjAt(i, ObjKind.Image) != null && d.ObjAt(i, ObjKind.Image).Data != null)
@@ -257,9 +257,9 @@ namespace TXTextControl
                     }
                     if (j == i) j++;
                     string s = t.Substring(i, j - i);
-                    it = new Item { X = x, Text = s, Fmt = f, W = m.Width(s, f), H = m.Height(f) };
+                    it = new Item { X = x, Text = s, Fmt = f, W = painter.Width(s, f), H = painter.Height(f) };
                     i = j;
-                    if (line.Items.Count > 0 && x + m.Width(s.TrimEnd(' '), f) > avail && s.Trim().Length > 0) { finish(false); it.X = 0; }
+                    if (line.Items.Count > 0 && x + painter.Width(s.TrimEnd(' '), f) > avail && s.Trim().Length > 0) { finish(false); it.X = 0; }
                 }
                 if (it.Picture != null && line.Items.Count > 0 && x + it.W > avail) { finish(false); it.X = 0; }
                 line.Items.Add(it);
@@ -280,18 +280,18 @@ namespace TXTextControl
             readonly StringFormat sf = new StringFormat(StringFormat.GenericTypographic);
             readonly Dictionary<string, Font> fonts = new Dictionary<string, Font>();
 
-            readonly float k;      // pixels a point (libgdiplus places text wrongly with PageUnit Point)
+            readonly float pixelsPerPoint;      // pixels a point (libgdiplus places text wrongly with PageUnit Point)
 
             public GdiPainter(Graphics g, bool printing = false)
             {
                 this.g = g;
                 g.PageUnit = GraphicsUnit.Pixel;
                 // Mono's printing surface takes points whatever the page unit and resolution say.
-                k = printing && Type.GetType("Mono.Runtime") != null ? 1f : g.DpiX / 72f;
+                pixelsPerPoint = printing && Type.GetType("Mono.Runtime") != null ? 1f : g.DpiX / 72f;
                 sf.FormatFlags |= StringFormatFlags.MeasureTrailingSpaces | StringFormatFlags.NoWrap;
             }
 
-            Font F(CharFmt f)
+            Font FontOf(CharFmt f)
             {
                 string key = f.Font + "|" + f.Size + "|" + (int)f.Style;
                 Font font;
@@ -304,21 +304,21 @@ namespace TXTextControl
                 return font;
             }
 
-            public float Width(string s, CharFmt f) { return s.Length == 0 ? 0 : g.MeasureString(s, F(f), PointF.Empty, sf).Width / k; }
-            public float Height(CharFmt f) { return F(f).GetHeight(g) / k; }
+            public float Width(string s, CharFmt f) { return s.Length == 0 ? 0 : g.MeasureString(s, FontOf(f), PointF.Empty, sf).Width / pixelsPerPoint; }
+            public float Height(CharFmt f) { return FontOf(f).GetHeight(g) / pixelsPerPoint; }
 
             public void Text(string s, CharFmt f, float x, float y, float w, float h)
             {
-                using (Brush b = new SolidBrush(f.Fore.IsEmpty ? Color.Black : f.Fore)) g.DrawString(s, F(f), b, x * k, y * k, sf);
+                using (Brush b = new SolidBrush(f.Fore.IsEmpty ? Color.Black : f.Fore)) g.DrawString(s, FontOf(f), b, x * pixelsPerPoint, y * pixelsPerPoint, sf);
             }
 
-            public void Fill(Color c, float x, float y, float w, float h) { using (Brush b = new SolidBrush(c)) g.FillRectangle(b, x * k, y * k, w * k, h * k); }
-            public void Box(float x, float y, float w, float h) { using (Pen p = new Pen(Color.Black, Math.Max(1, k / 2))) g.DrawRectangle(p, x * k, y * k, w * k, h * k); }
+            public void Fill(Color c, float x, float y, float w, float h) { using (Brush b = new SolidBrush(c)) g.FillRectangle(b, x * pixelsPerPoint, y * pixelsPerPoint, w * pixelsPerPoint, h * pixelsPerPoint); }
+            public void Box(float x, float y, float w, float h) { using (Pen p = new Pen(Color.Black, Math.Max(1, pixelsPerPoint / 2))) g.DrawRectangle(p, x * pixelsPerPoint, y * pixelsPerPoint, w * pixelsPerPoint, h * pixelsPerPoint); }
 
             public void Picture(byte[] data, float x, float y, float w, float h)
             {
                 using (MemoryStream ms = new MemoryStream(data))
-                using (Bitmap bmp = new Bitmap(ms)) g.DrawImage(bmp, x * k, y * k, w * k, h * k);
+                using (Bitmap bmp = new Bitmap(ms)) g.DrawImage(bmp, x * pixelsPerPoint, y * pixelsPerPoint, w * pixelsPerPoint, h * pixelsPerPoint);
             }
 
             public void Dispose() { foreach (Font f in fonts.Values) f.Dispose(); sf.Dispose(); }
@@ -375,9 +375,9 @@ namespace TXTextControl
 
         sealed class Unhook : IDisposable
         {
-            readonly Action a;
-            public Unhook(Action a) { this.a = a; }
-            public void Dispose() { a(); }
+            readonly Action unhook;
+            public Unhook(Action a) { unhook = a; }
+            public void Dispose() { unhook(); }
         }
         #endregion
 
@@ -387,7 +387,7 @@ namespace TXTextControl
             public XGraphics G;
             readonly Dictionary<string, XFont> fonts = new Dictionary<string, XFont>();
 
-            XFont F(CharFmt f)
+            XFont FontOf(CharFmt f)
             {
                 string key = f.Font + "|" + f.Size + "|" + (int)f.Style;
                 XFont font;
@@ -403,13 +403,13 @@ namespace TXTextControl
                 return font;
             }
 
-            public float Width(string s, CharFmt f) { return s.Length == 0 ? 0 : (float)G.MeasureString(s, F(f)).Width; }
-            public float Height(CharFmt f) { return (float)F(f).GetHeight(); }
+            public float Width(string s, CharFmt f) { return s.Length == 0 ? 0 : (float)G.MeasureString(s, FontOf(f)).Width; }
+            public float Height(CharFmt f) { return (float)FontOf(f).GetHeight(); }
 
             public void Text(string s, CharFmt f, float x, float y, float w, float h)
             {
                 Color c = f.Fore.IsEmpty ? Color.Black : f.Fore;
-                G.DrawString(s, F(f), new XSolidBrush(XColor.FromArgb(c.A, c.R, c.G, c.B)), new XRect(x, y, Math.Max(w, 1), h), XStringFormats.TopLeft);
+                G.DrawString(s, FontOf(f), new XSolidBrush(XColor.FromArgb(c.A, c.R, c.G, c.B)), new XRect(x, y, Math.Max(w, 1), h), XStringFormats.TopLeft);
             }
 
             public void Fill(Color c, float x, float y, float w, float h) { G.DrawRectangle(new XSolidBrush(XColor.FromArgb(c.A, c.R, c.G, c.B)), x, y, w, h); }
@@ -473,11 +473,11 @@ namespace TXTextControl
         {
             if (Environment.OSVersion.Platform == PlatformID.Unix && GlobalFontSettings.FontResolver == null)
                 GlobalFontSettings.FontResolver = new FontResolver();
-            PageSetup ps = d.Page ?? setup;
+            PageSetup pageSetup = d.Page ?? setup;
             PdfPainter p = new PdfPainter();
             List<List<Item>> pages;
-            using (p.G = XGraphics.CreateMeasureContext(new XSize(ps.PaperW / 20.0, ps.PaperH / 20.0), XGraphicsUnit.Point, XPageDirection.Downwards))
-                pages = new Layouter(p, ps).Run(d);
+            using (p.G = XGraphics.CreateMeasureContext(new XSize(pageSetup.PaperW / 20.0, pageSetup.PaperH / 20.0), XGraphicsUnit.Point, XPageDirection.Downwards))
+                pages = new Layouter(p, pageSetup).Run(d);
             using (PdfDocument pdf = new PdfDocument())
             {
                 // Mono's DeflateStream leaves PDFsharp's compressed streams unfinished, so streams are written plain.
@@ -486,8 +486,8 @@ namespace TXTextControl
                 foreach (List<Item> items in pages)
                 {
                     PdfPage page = pdf.AddPage();
-                    page.Width = XUnit.FromPoint(ps.PaperW / 20.0);
-                    page.Height = XUnit.FromPoint(ps.PaperH / 20.0);
+                    page.Width = XUnit.FromPoint(pageSetup.PaperW / 20.0);
+                    page.Height = XUnit.FromPoint(pageSetup.PaperH / 20.0);
                     using (p.G = XGraphics.FromPdfPage(page)) Paint(p, items);
                 }
                 pdf.Save(file);

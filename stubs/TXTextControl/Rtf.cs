@@ -243,7 +243,7 @@ namespace TXTextControl
                 "xe", "tc", "txe", "rxe", "listtable", "listoverridetable", "revtbl", "filetbl", "themedata", "colorschememapping", "datastore",
                 "latentstyles", "pgdsctbl", "rsidtbl", "generator", "xmlnstbl", "mmathPr", "userprops", "docvar", "pn", "falt",
                 "panose", "bkmkstart", "bkmkend", "template", "ftnsep", "ftnsepc", "ftncn", "aftnsep", "aftnsepc", "aftncn" };
-            readonly string s;
+            readonly string source;
             int pos;
             readonly Stack<State> stack = new Stack<State>();
             State st;
@@ -263,16 +263,16 @@ namespace TXTextControl
 
             public Reader(string rtf)
             {
-                s = rtf;
+                source = rtf;
                 root = main.Doc;
                 st = new State { Fmt = new CharFmt { Size = 12 }, Builder = main };
             }
 
             public Doc Parse()
             {
-                while (pos < s.Length)
+                while (pos < source.Length)
                 {
-                    char c = s[pos++];
+                    char c = source[pos++];
                     if (c == '{') { stack.Push(st); st = st.Copy(); }
                     else if (c == '}') { EndGroup(); }
                     else if (c == '\\') ControlWord();
@@ -280,10 +280,7 @@ namespace TXTextControl
                     else Text(c.ToString());
                 }
                 CloseTable(st.Builder);
-                Doc d = main.Build(align, indent);
-                d.Heads = root.Heads;
-                d.Page = root.Page;
-                return d;
+                return main.Build(align, indent);
             }
 
             void EndGroup()
@@ -333,8 +330,8 @@ namespace TXTextControl
 
             void ControlWord()
             {
-                if (pos >= s.Length) return;
-                char c = s[pos];
+                if (pos >= source.Length) return;
+                char c = source[pos];
                 if (!char.IsLetter(c))
                 {
                     pos++;
@@ -345,10 +342,10 @@ namespace TXTextControl
                         case '_': Text("-"); break;
                         case '*': st.Star = true; break;
                         case '\'':
-                            if (pos + 2 <= s.Length)
+                            if (pos + 2 <= source.Length)
                             {
                                 int b;
-                                if (int.TryParse(s.Substring(pos, 2), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out b))
+                                if (int.TryParse(source.Substring(pos, 2), NumberStyles.HexNumber, CultureInfo.InvariantCulture, out b))
                                     Text((b >= 0x80 && b < 0xA0 ? Cp1252High[b - 0x80] : (char)b).ToString());
                                 pos += 2;
                             }
@@ -358,18 +355,18 @@ namespace TXTextControl
                     return;
                 }
                 int start = pos;
-                while (pos < s.Length && char.IsLetter(s[pos])) pos++;
-                string word = s.Substring(start, pos - start);
+                while (pos < source.Length && char.IsLetter(source[pos])) pos++;
+                string word = source.Substring(start, pos - start);
                 int param = 0;
                 bool hasParam = false;
                 int ps = pos;
-                if (pos < s.Length && (s[pos] == '-' || char.IsDigit(s[pos])))
+                if (pos < source.Length && (source[pos] == '-' || char.IsDigit(source[pos])))
                 {
                     pos++;
-                    while (pos < s.Length && char.IsDigit(s[pos])) pos++;
-                    hasParam = int.TryParse(s.Substring(ps, pos - ps), out param);
+                    while (pos < source.Length && char.IsDigit(source[pos])) pos++;
+                    hasParam = int.TryParse(source.Substring(ps, pos - ps), out param);
                 }
-                if (pos < s.Length && s[pos] == ' ') pos++;
+                if (pos < source.Length && source[pos] == ' ') pos++;
                 Word(word, hasParam ? param : (int?)null);
             }
 

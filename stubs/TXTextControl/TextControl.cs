@@ -540,15 +540,15 @@ namespace TXTextControl
                     StringBuilder text = (StringBuilder)line.GetType().GetField("text", Hidden).GetValue(line);
                     for (object tag = line.GetType().GetField("tags", Hidden).GetValue(line); tag != null; )
                     {
-                        Type tt = tag.GetType();
-                        int ts = pos + (int)tt.GetProperty("Start", Hidden).GetValue(tag, null) - 1, tl = (int)tt.GetProperty("Length", Hidden).GetValue(tag, null);
-                        if (ts + tl > start && ts < end)
+                        Type tagType = tag.GetType();
+                        int tagStart = pos + (int)tagType.GetProperty("Start", Hidden).GetValue(tag, null) - 1, tagLength = (int)tagType.GetProperty("Length", Hidden).GetValue(tag, null);
+                        if (tagStart + tagLength > start && tagStart < end)
                         {
-                            Font f = (Font)tt.GetProperty("Font", Hidden).GetValue(tag, null);
-                            Color fore = (Color)tt.GetProperty("Color", Hidden).GetValue(tag, null);
-                            for (int i = Math.Max(ts, start); i < Math.Min(ts + tl, end); i++) list.Add(new KeyValuePair<int, CharFmt>(i, ToFmt(f, fore, i)));
+                            Font f = (Font)tagType.GetProperty("Font", Hidden).GetValue(tag, null);
+                            Color fore = (Color)tagType.GetProperty("Color", Hidden).GetValue(tag, null);
+                            for (int i = Math.Max(tagStart, start); i < Math.Min(tagStart + tagLength, end); i++) list.Add(new KeyValuePair<int, CharFmt>(i, ToFmt(f, fore, i)));
                         }
-                        tag = tt.GetProperty("Next", Hidden).GetValue(tag, null);
+                        tag = tagType.GetProperty("Next", Hidden).GetValue(tag, null);
                     }
                     pos += text.Length;
                 }
@@ -566,15 +566,15 @@ namespace TXTextControl
             try
             {
                 object doc = DocumentField.GetValue(this), caret = CaretField.GetValue(doc);
-                Type mt = caret.GetType();
-                object line = mt.GetField("line", Hidden).GetValue(caret);
-                int pos = (int)mt.GetField("pos", Hidden).GetValue(caret);
+                Type caretType = caret.GetType();
+                object line = caretType.GetField("line", Hidden).GetValue(caret);
+                int pos = (int)caretType.GetField("pos", Hidden).GetValue(caret);
                 if (pos == 0 || pos < ((StringBuilder)line.GetType().GetField("text", Hidden).GetValue(line)).Length) return;
                 for (object tag = line.GetType().GetField("tags", Hidden).GetValue(line); tag != null; tag = tag.GetType().GetProperty("Next", Hidden).GetValue(tag, null))
                 {
                     int start = (int)tag.GetType().GetProperty("Start", Hidden).GetValue(tag, null), length = (int)tag.GetType().GetProperty("Length", Hidden).GetValue(tag, null);
                     if (start > pos || start + length - 1 < pos) continue;
-                    mt.GetField("tag", Hidden).SetValue(caret, tag);
+                    caretType.GetField("tag", Hidden).SetValue(caret, tag);
                     CaretField.SetValue(doc, caret);
                     return;
                 }

@@ -147,10 +147,9 @@ namespace C1.Win.C1Ribbon
             Panel body = new Panel { Dock = DockStyle.Fill, BackColor = Back };
             foreach (RibbonTab tab in Tabs)
             {
-                RibbonTab t = tab;
                 tab.Host = this;
                 tab.Header = new ToolStripButton(tab.Text) { Enabled = tab.Enabled, AutoToolTip = false };
-                tab.Header.Click += delegate { SelectTab(t, true); };
+                tab.Header.Click += delegate { SelectTab(tab, true); };
                 header.Items.Add(tab.Header);
                 Panel page = tab.Page = new Panel { Dock = DockStyle.Fill, Visible = false, Enabled = tab.Enabled, AutoScroll = true };
                 foreach (RibbonGroup group in tab.Groups) page.Controls.Add(BuildGroup(group));

@@ -379,8 +379,7 @@ namespace C1.Win.C1Ribbon
             v.ButtonClick += delegate { RaiseClick(); };
             foreach (KeyValuePair<string, Color> entry in Palette)
             {
-                Color c = entry.Value;
-                v.DropDownItems.Add(entry.Key, Swatch(null, c), delegate { Pick(c); });
+                v.DropDownItems.Add(entry.Key, Swatch(null, entry.Value), delegate { Pick(entry.Value); });
             }
             v.DropDownItems.Add(new ToolStripSeparator());
             v.DropDownItems.Add("Weitere Farben...", null, delegate
