@@ -51,26 +51,26 @@ public class CustomerTests : IDisposable
     DocumentWriter Writer { get { return Main.Get<DocumentController>("DocController").DocWriter; } }
     string Text { get { return Main.Get<DocumentController>("DocController").DocContent.Replace("\r\n", "\n"); } }
 
-    static T C<T>(Form f, string name) where T : Control { return MainWindow.Control<T>(f, name); }
+    static T Ctl<T>(Form f, string name) where T : Control { return MainWindow.Control<T>(f, name); }
 
-    static void Tick(Form f, string box) { C<CheckBox>(f, box).Checked = true; }
+    static void Tick(Form f, string box) { Ctl<CheckBox>(f, box).Checked = true; }
 
     static void Pick(Form f, string combo, string value)
     {
-        ComboBox c = C<ComboBox>(f, combo);
+        ComboBox c = Ctl<ComboBox>(f, combo);
         c.SelectedIndex = c.FindStringExact(value);
     }
 
     static List<string> Rows(Form f, string column)
     {
-        return C<DataGridView>(f, "kryptonDataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToList();
+        return Ctl<DataGridView>(f, "kryptonDataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToList();
     }
 
     static void TakeRow(Form f, int row)
     {
-        DataGridView grid = C<DataGridView>(f, "kryptonDataGridView1");
+        DataGridView grid = Ctl<DataGridView>(f, "kryptonDataGridView1");
         grid.CurrentCell = grid.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-        C<Button>(f, "btnGetSelection").PerformClick();
+        Ctl<Button>(f, "btnGetSelection").PerformClick();
     }
 
     [Theory]
@@ -82,12 +82,12 @@ public class CustomerTests : IDisposable
         MainWindow.WhenShown<frmCustomers>(f =>
         {
             Tick(f, "chkZIP");
-            C<RadioButton>(f, "rbZipBetween").Checked = true;
-            C<TextBox>(f, "txtFromValue").Text = "70000";
-            C<TextBox>(f, "txtToValue").Text = "80000";
+            Ctl<RadioButton>(f, "rbZipBetween").Checked = true;
+            Ctl<TextBox>(f, "txtFromValue").Text = "70000";
+            Ctl<TextBox>(f, "txtToValue").Text = "80000";
             Tick(f, "chkFilterCountry");
             Pick(f, "cboCountry", "Deutschland");
-            C<Button>(f, "btnFindCustomersWithFilter").PerformClick();
+            Ctl<Button>(f, "btnFindCustomersWithFilter").PerformClick();
             Assert.Equal(new[] { "Maier & Söhne KG" }, Rows(f, "ColFirma"));
             TakeRow(f, 0);
         });
@@ -106,7 +106,7 @@ public class CustomerTests : IDisposable
         {
             Tick(f, "chkCity");
             Pick(f, "cboCity", "Bremen");
-            C<Button>(f, "btnFindDistributorsWithFilter").PerformClick();
+            Ctl<Button>(f, "btnFindDistributorsWithFilter").PerformClick();
             Assert.Single(Rows(f, "ColFirma"));
             TakeRow(f, 0);
         });
@@ -121,9 +121,9 @@ public class CustomerTests : IDisposable
         {
             Tick(f, "chkFilterGroup");
             Pick(f, "cboGroup", "Gastronomie");
-            C<Button>(f, "btnFindCustomersWithFilter").PerformClick();
+            Ctl<Button>(f, "btnFindCustomersWithFilter").PerformClick();
             Tick(f, "chkSelectAll");
-            C<Button>(f, button).PerformClick();
+            Ctl<Button>(f, button).PerformClick();
         };
     }
 
@@ -268,7 +268,7 @@ public class CustomerTests : IDisposable
         using (frmCustomers f = new frmCustomers(PublicCode.GetWelleNexDatabasePath(), true, true))
         {
             f.Show();
-            DataGridView grid = C<DataGridView>(f, "kryptonDataGridView1");
+            DataGridView grid = Ctl<DataGridView>(f, "kryptonDataGridView1");
             int[] unticked = Enumerable.Range(0, grid.RowCount).Select(r => Ink(grid, r)).ToArray();
             Tick(f, "chkSelectAll");
             Assert.All(Enumerable.Range(0, unticked.Length), r => Assert.True(Ink(grid, r) > unticked[r]));
@@ -281,7 +281,7 @@ public class CustomerTests : IDisposable
                 typeof(DataGridView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
             grid.CurrentCell = grid.Rows[2].Cells[1];
             Assert.Equal(unticked[1], Ink(grid, 1));
-            C<Button>(f, "btnGetSelection").PerformClick();
+            Ctl<Button>(f, "btnGetSelection").PerformClick();
             Assert.Equal(unticked.Length - 1, f.WelleNexCustomerList.Count);
         }
     }
@@ -300,26 +300,26 @@ public class CustomerTests : IDisposable
 
             // ZIP compares text: "6020" is below "7", BETWEEN holds both ends, a missing bound leaves the ZIP out.
             Tick(f, "chkZIP");
-            C<RadioButton>(f, "rbZipSmall").Checked = true;
-            C<TextBox>(f, "txtSmallerAs").Text = "7";
-            C<Button>(f, "btnFindCustomersWithFilter").PerformClick();
+            Ctl<RadioButton>(f, "rbZipSmall").Checked = true;
+            Ctl<TextBox>(f, "txtSmallerAs").Text = "7";
+            Ctl<Button>(f, "btnFindCustomersWithFilter").PerformClick();
             Assert.Equal(new[] { "01067", "60313", "6020" }, Rows(f, "ColPLZ"));
-            C<RadioButton>(f, "rbZipBetween").Checked = true;
-            C<TextBox>(f, "txtFromValue").Text = "60313";
-            C<TextBox>(f, "txtToValue").Text = "80331";
-            C<Button>(f, "btnFindCustomersWithFilter").PerformClick();
+            Ctl<RadioButton>(f, "rbZipBetween").Checked = true;
+            Ctl<TextBox>(f, "txtFromValue").Text = "60313";
+            Ctl<TextBox>(f, "txtToValue").Text = "80331";
+            Ctl<Button>(f, "btnFindCustomersWithFilter").PerformClick();
             Assert.Equal(new[] { "60313", "80331", "70565" }, Rows(f, "ColPLZ"));
-            C<TextBox>(f, "txtToValue").Text = "";
-            C<Button>(f, "btnFindCustomersWithFilter").PerformClick();
+            Ctl<TextBox>(f, "txtToValue").Text = "";
+            Ctl<Button>(f, "btnFindCustomersWithFilter").PerformClick();
             Assert.Equal(5, Rows(f, "ColPLZ").Count);
 
             // Product: the first product is taken into the search text; cancelled invoices (status 2) do not count.
             Tick(f, "chkCustomersFromProduct");
-            Assert.Equal("Beratung (Stunde)", C<TextBox>(f, "txtProduct").Text);
-            C<Button>(f, "btnFindCustomersFromProduct").PerformClick();
+            Assert.Equal("Beratung (Stunde)", Ctl<TextBox>(f, "txtProduct").Text);
+            Ctl<Button>(f, "btnFindCustomersFromProduct").PerformClick();
             Assert.Equal(new[] { "1", "5" }, Rows(f, "ColID").OrderBy(x => x));
-            C<TextBox>(f, "txtProduct").Text = "papier";
-            C<Button>(f, "btnFindCustomersFromProduct").PerformClick();
+            Ctl<TextBox>(f, "txtProduct").Text = "papier";
+            Ctl<Button>(f, "btnFindCustomersFromProduct").PerformClick();
             Assert.Equal(new[] { "Bäckerei Huber GmbH" }, Rows(f, "ColCustomer"));
         }
     }

@@ -14,7 +14,7 @@ public class EditorTests : IDisposable
 {
     readonly string Dir = Path.Combine(Path.GetTempPath(), "kn-ed-" + Guid.NewGuid().ToString("N"));
     readonly Form Host = new Form();
-    readonly DocumentController Dc = new DocumentController();
+    readonly DocumentController Doc = new DocumentController();
 
     public EditorTests()
     {
@@ -22,12 +22,12 @@ public class EditorTests : IDisposable
         Panel panel = new Panel { Dock = DockStyle.Fill };
         Host.Controls.Add(panel);
         Host.Show();
-        Dc.MainControl = panel;
+        Doc.MainControl = panel;
     }
 
     public void Dispose() { Host.Dispose(); Directory.Delete(Dir, true); }
 
-    DocumentWriter Dw { get { return Dc.DocWriter; } }
+    DocumentWriter Dw { get { return Doc.DocWriter; } }
 
     string In(string name) { return Path.Combine(Dir, name); }
 
@@ -65,11 +65,11 @@ public class EditorTests : IDisposable
         Dw.InsertText(@"{\rtf1 Hallo }", TextType.RTFContent);
         Dw.InsertText("Vorname", TextType.AddVariable);
         Dw.InsertText("Erika\u0005Vorname", TextType.ReplaceVariables);
-        Assert.Equal("Hallo Erika", Dc.DocContent);
+        Assert.Equal("Hallo Erika", Doc.DocContent);
         Dw.Save(In("v.rtf"), "", ExportType.RTF);
         Dw.Load(In("v.rtf"), ExportType.RTF);
         Dw.InsertText("Max\u0005Vorname", TextType.ReplaceVariables);
-        Assert.Equal("Hallo Max", Dc.DocContent);
+        Assert.Equal("Hallo Max", Doc.DocContent);
     }
 
     [Fact]
@@ -78,11 +78,11 @@ public class EditorTests : IDisposable
         File.WriteAllText(In("word.rtf"), @"{\rtf1\ansi{\fonttbl{\f0 Arial;}}\f0\fs24 Gr\'fc\'dfe an {\b Frau M\'fcller}\par 10 \u8364? und \u8222?Zitat\u8220?\par}");
         Dw.Load(In("word.rtf"), ExportType.RTF);
         string text = "Grüße an Frau Müller\n10 € und „Zitat“\n";
-        Assert.Equal(text, Dc.DocContent);
+        Assert.Equal(text, Doc.DocContent);
         string saved = SavedRtf("saved.rtf");
         Dw.TextClear();
         Dw.Load(In("saved.rtf"), ExportType.RTF);
-        Assert.Equal(text, Dc.DocContent);
+        Assert.Equal(text, Doc.DocContent);
         Assert.Contains(@"\b Frau M\'fcller", saved);
     }
 
@@ -126,9 +126,9 @@ public class EditorTests : IDisposable
         Tx.Select(3, 0);
         Dw.TextSelectAll();
         Send(0x0100, (int)Keys.Delete);
-        Assert.Equal("", Dc.DocContent);
+        Assert.Equal("", Doc.DocContent);
         Type("Neu");
-        Assert.Equal("Neu", Dc.DocContent);
+        Assert.Equal("Neu", Doc.DocContent);
     }
 
     [Fact]
@@ -138,7 +138,7 @@ public class EditorTests : IDisposable
         string text = "Ein Satz, der weiter geht. Ein Satz, der weiter geht. Ein Satz, der weiter geht. Ein Satz, der weiter geht.";
         Type(text);
         Assert.True(Tx.GetPositionFromCharIndex(text.Length - 1).Y > Tx.GetPositionFromCharIndex(0).Y);
-        Assert.Equal(text, Dc.DocContent);
+        Assert.Equal(text, Doc.DocContent);
     }
 
     [Fact]
@@ -172,7 +172,7 @@ public class EditorTests : IDisposable
         Assert.Contains("<span style=\"font-family:'Arial';font-size:9pt\"> Nachher</span>", html);
         Assert.Contains("<span style=\"font-family:'Arial';font-size:9pt\">Vorname</span>", html);
         // The second line starts below the pictures (40 pixels high) of the first.
-        Assert.True(Tx.GetPositionFromCharIndex(Dc.DocContent.IndexOf("Zeile")).Y >= 40);
+        Assert.True(Tx.GetPositionFromCharIndex(Doc.DocContent.IndexOf("Zeile")).Y >= 40);
     }
 
     [Fact]
@@ -184,6 +184,6 @@ public class EditorTests : IDisposable
         try { Dw.SpellCheck(); }
         finally { RapidSpellDialog.RunDialog = null; }
         Assert.Equal("Fehlr", found);
-        Assert.Equal("Das ist ein Fehler im Brief.", Dc.DocContent);
+        Assert.Equal("Das ist ein Fehler im Brief.", Doc.DocContent);
     }
 }

@@ -6,7 +6,7 @@ using ComponentFactory.Krypton.Toolkit;
 using WelleNex.Layout;
 using Xunit;
 
-/// <summary>The layout part (004) as AppLayoutManager drives it: a form's bounds and a grid's columns and sort kept in settings.ini.</summary>
+/// <summary>The layout part (WelleNex.Layout) as AppLayoutManager drives it: a form's bounds and a grid's columns and sort kept in settings.ini.</summary>
 public class LayoutTests : IDisposable
 {
     readonly string Dir = Path.Combine(Path.GetTempPath(), "kn-layout-" + Guid.NewGuid().ToString("N"));

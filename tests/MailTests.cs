@@ -17,8 +17,8 @@ using PublicCode = WelleNex.KingNotes.BusinessLayer.PublicCode;
 
 public class MailTests : IDisposable
 {
-    static readonly string[] Keys = { "Mode", "DisplayName", "EmailAccount", "UserName", "Password", "HostName", "Port", "SSL" };
-    readonly Dictionary<string, string> Saved = Keys.ToDictionary(k => k, k => PublicCode.GetIniValue("Mail", k));
+    static readonly string[] MailKeys = { "Mode", "DisplayName", "EmailAccount", "UserName", "Password", "HostName", "Port", "SSL" };
+    readonly Dictionary<string, string> Saved = MailKeys.ToDictionary(k => k, k => PublicCode.GetIniValue("Mail", k));
     readonly SmtpListener Smtp = new SmtpListener();
 
     public void Dispose()
@@ -30,7 +30,7 @@ public class MailTests : IDisposable
     void UseListener(string mode)
     {
         string[] values = { mode, "KingNotes", "buero@example.de", "", "", "127.0.0.1", Smtp.Port.ToString(), "0" };
-        for (int i = 0; i < Keys.Length; i++) PublicCode.RefreshSettings("Mail", Keys[i], values[i]);
+        for (int i = 0; i < MailKeys.Length; i++) PublicCode.RefreshSettings("Mail", MailKeys[i], values[i]);
     }
 
     static T Ctl<T>(Form f, string name) where T : Control { return MainWindow.Control<T>(f, name); }
@@ -108,7 +108,7 @@ public class MailTests : IDisposable
         Assert.Contains("\nTo: buero@example.de\n", test);
         Assert.Contains("\nSubject: KingNotes E-Mail-Test\n", test);
         Assert.Equal(new[] { "1", "KingNotes", "buero@example.de", "buero", "127.0.0.1", Smtp.Port.ToString(), "0" },
-            Keys.Where(k => k != "Password").Select(k => PublicCode.GetIniValue("Mail", k)));
+            MailKeys.Where(k => k != "Password").Select(k => PublicCode.GetIniValue("Mail", k)));
         Assert.Matches(@"^\d+(-\d+)+$", PublicCode.GetIniValue("Mail", "Password"));
         using (frmSetMail again = new frmSetMail(Path.Combine(Application.StartupPath, "Daten")))
         {

@@ -63,20 +63,20 @@ public class SettingsTests : IDisposable
     [Fact]
     public void Network_PathConsistencyChecks()
     {
-        string ro = Path.Combine(Main.Root, "NurLesen");
-        Directory.CreateDirectory(ro).Attributes |= FileAttributes.ReadOnly;
+        string readOnlyFolder = Path.Combine(Main.Root, "NurLesen");
+        Directory.CreateDirectory(readOnlyFolder).Attributes |= FileAttributes.ReadOnly;
         frmSetNetwork f = new frmSetNetwork(true, Path.Combine(Main.Root, "Fehlt"));
         Button save = Ctl<Button>(f, "btnSave");
         TextBox path = Ctl<TextBox>(f, "txtNetworkPath");
         Assert.False(save.Enabled);
-        path.Text = ro;
+        path.Text = readOnlyFolder;
         Assert.False(save.Enabled);
         path.Text = Main.Root;
         Assert.True(save.Enabled);
         path.Text = "";
         Ctl<CheckBox>(f, "chkUseNetwork").Checked = false;
         Assert.True(save.Enabled);
-        new DirectoryInfo(ro).Attributes &= ~FileAttributes.ReadOnly;
+        new DirectoryInfo(readOnlyFolder).Attributes &= ~FileAttributes.ReadOnly;
         f.Dispose();
 
         // Switched off, the setting is cleared and the program is back on the data beside it.
@@ -91,8 +91,8 @@ public class SettingsTests : IDisposable
     public void Clients_AddedMadeDefaultAndDeleted()
     {
         Assert.NotEqual(0, Dc.DocumentMan.SaveAndGetLastDocumentID(new Document()));
-        string wn2 = Directory.CreateDirectory(Path.Combine(Main.Root, "Mandant2")).FullName;
-        File.Copy(Path.Combine(Main.Get<string>("WelleNexDatabasePath"), "main.accdb"), Path.Combine(wn2, "main.accdb"));
+        string secondClientFolder = Directory.CreateDirectory(Path.Combine(Main.Root, "Mandant2")).FullName;
+        File.Copy(Path.Combine(Main.Get<string>("WelleNexDatabasePath"), "main.accdb"), Path.Combine(secondClientFolder, "main.accdb"));
         Within<frmSetClient>(f =>
         {
             ComboBox list = Ctl<ComboBox>(f, "cboClientList");
@@ -108,7 +108,7 @@ public class SettingsTests : IDisposable
             Assert.Equal(Main.Get<string>("WelleNexDatabasePath"), Ctl<TextBox>(f, "txtNetworkPath").Text);
             Ctl<TextBox>(f, "txtClientName").Text = "Firma A";
             Ctl<Button>(f, "btnSave").PerformClick();
-            save(0, "Firma B", wn2, false);
+            save(0, "Firma B", secondClientFolder, false);
             save(2, null, null, true);
             save(1, null, null, false);
             list.SelectedIndex = 1;
@@ -124,7 +124,7 @@ public class SettingsTests : IDisposable
         Assert.Equal("Firma B", client["ClientName"]);
         Assert.True(Convert.ToBoolean(client["IsDefault"]));
         Assert.Equal(2, Main.Get<int>("ClientID"));
-        Assert.Equal(wn2, Main.Get<string>("WelleNexDatabasePath"));
+        Assert.Equal(secondClientFolder, Main.Get<string>("WelleNexDatabasePath"));
     }
 
     [Fact]
