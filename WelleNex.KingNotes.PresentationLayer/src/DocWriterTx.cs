@@ -20,7 +20,6 @@ namespace WelleNex.KingNotes.PresentationLayer
         private int DocCount = 0;
         private bool IgnoreEvent = false;
         private TXTextControl.TextControl TxtControl;
-        private TXTextControl.TextField TotalPages;
         private TXTextControl.RulerBar TopBar;
         private TXTextControl.RulerBar SideBar;
         private TXTextControl.StatusBar StatusBarDown;
@@ -1183,7 +1182,7 @@ namespace WelleNex.KingNotes.PresentationLayer
             // A new TotalPages field instance is added every time. Its text is the page count
             // at insertion and is refreshed, with the other headers' and footers' fields, on each
             // Changed event in TxtControlChanged.
-            TotalPages = new TXTextControl.TextField();
+            TXTextControl.TextField TotalPages = new TXTextControl.TextField();
             CurrentHeadFoot.TextFields.Add(TotalPages);
             TotalPages.Text = TxtControl.Pages.ToString();
             TotalPages.ShowActivated = true;
